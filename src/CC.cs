@@ -1,6 +1,4 @@
 using CentralizedManagementC;
-using DevExpress.LookAndFeel;
-using DevExpress.Skins;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

@@ -12,9 +12,6 @@ using DevExpress.XtraEditors.Controls;
 
 using DevExpress.XtraReports.UI;
 using System.Media;
-using DevExpress.XtraPdfViewer;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraSpreadsheet;
 
 
 

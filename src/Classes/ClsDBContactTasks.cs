@@ -1,4 +1,3 @@
-using DevExpress.XtraBars.Helpers;
 using Dapper;
 using System;
 using System.Collections.Generic;
@@ -6,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Threading.Tasks;
-using DevExpress.XtraScheduler;
 
 namespace CentralizedManagementC.Classes
 {

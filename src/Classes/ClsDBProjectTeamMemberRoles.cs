@@ -21,7 +21,7 @@ namespace CentralizedManagementC.Classes
         /// </summary>
         public List <ClsProjectTeamMemberRole> DeleteByID(int ID)
         {
-            using (IDbConnection connection = new SqlConnection(Classes.CC.ConnectionString))
+            using (IDbConnection connection = new SqlConnection(CC.ConnectionString))
             {
                 // The procedure name and its parameters are sent as one SQL text command, so the
                 // parameter order written here must match the procedure's declared parameter
@@ -38,7 +38,7 @@ namespace CentralizedManagementC.Classes
         /// </summary>
         public List<Classes.ClsProjectTeamMemberRole> GetAll()
         {
-            using (IDbConnection connection = new SqlConnection(Classes.CC.ConnectionString))
+            using (IDbConnection connection = new SqlConnection(CC.ConnectionString))
             {
                 return connection.Query<Classes.ClsProjectTeamMemberRole>("dbo.ProjectTeamMemberRoles_GetAll").ToList();
             }
@@ -51,7 +51,7 @@ namespace CentralizedManagementC.Classes
         /// </summary>
         public List<Classes.ClsProjectTeamMemberRole> InsertNew(Classes.ClsProjectTeamMemberRole ProjectTeamMemberRole )
         {
-            using (IDbConnection connection = new SqlConnection(Classes.CC.ConnectionString))
+            using (IDbConnection connection = new SqlConnection(CC.ConnectionString))
             {
                 // The parameters are positional in the command text: ProjectRole first, then
                 // ProjectRoleDescription. Swapping the two lines would store each value in the
@@ -74,7 +74,7 @@ namespace CentralizedManagementC.Classes
         /// </summary>
         public List <Classes.ClsProjectTeamMemberRole> Update(Classes.ClsProjectTeamMemberRole ProjectTeamMemberRole)
         {     
-            using (IDbConnection connection = new SqlConnection(Classes.CC.ConnectionString))
+            using (IDbConnection connection = new SqlConnection(CC.ConnectionString))
             {
                 return connection.Query<Classes.ClsProjectTeamMemberRole>(@"dbo.ProjectTeamMemberRoles_Update 
                                 @ID,

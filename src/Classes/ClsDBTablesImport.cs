@@ -4,12 +4,9 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using System.Windows.Forms;
 using System.IO;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using CentralizedManagementC.Classes;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 

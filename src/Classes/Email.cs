@@ -76,7 +76,7 @@ namespace CentralizedManagementC.Classes
         /// </summary>
         public static void ReleaseComObject(object obj)
         {
-            if (obj != null)
+            if (obj != null && Marshal.IsComObject(obj))
             {
                 Marshal.ReleaseComObject(obj);
                 obj = null;

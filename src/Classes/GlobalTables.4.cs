@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Dapper;
-using DevExpress.XtraSpreadsheet;
 
 namespace CentralizedManagementC.Classes
 {

@@ -1,8 +1,5 @@
-using CentralizedManagementC.Classes.SQL;
 using Dapper;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;

@@ -5,14 +5,12 @@ using System.Data;
 using System.Windows.Forms;
 using CentralizedManagementC.Classes;
 using CentralizedManagementC.UserControls.Projects_and_Tasks;
-using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 
 namespace CentralizedManagementC.Views

@@ -6,9 +6,6 @@ using System.Windows.Forms;
 
 using CentralizedManagementC.Classes;
 using System.Windows.Forms.DataVisualization.Charting;
-using CentralizedManagementC.Validators;
-using CentralizedManagementC.BusinessLogicLayer;
-using DevExpress.XtraPrinting.Native;
 
 namespace CentralizedManagementC.Views
 {

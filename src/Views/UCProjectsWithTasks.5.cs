@@ -1,14 +1,9 @@
-using CentralizedManagementC.Models;
-using CentralizedManagementC.ProjectsWithTasksForm;
-using CentralizedManagementC.UTILITIES;
-using CentralizedManagementC.ViewModels;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using TaskStatus = CentralizedManagementC.Models.TaskStatus;
 
 namespace CentralizedManagementC.Views
 {

@@ -1,14 +1,10 @@
 using CentralizedManagementC.Classes;
-using CentralizedManagementC.ExternalTableAdapters;
 using CentralizedManagementC.Forms;
 using DevExpress.Data;
-using DevExpress.Utils.VisualEffects;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraReports.UI;
 using System;
 using System.Collections.Generic;
@@ -91,7 +87,6 @@ namespace CentralizedManagementC.Views {
         bool TaskChanged;
         bool TskCmdSelected;
 
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Panel panelMain;
         private System.Windows.Forms.Panel panelProjectInfo;
         private DevExpress.XtraEditors.ImageComboBoxEdit CBProjectPriority;

@@ -1,4 +1,3 @@
-using CentralizedManagementC.Presenters;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using System.ComponentModel;

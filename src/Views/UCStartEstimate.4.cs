@@ -2,7 +2,6 @@ using CentralizedManagementC.Classes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System;
 using System.Windows.Forms;
 

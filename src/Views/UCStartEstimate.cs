@@ -4,8 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using CentralizedManagementC.Classes;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.UI;
 
 namespace CentralizedManagementC.Views
 {

@@ -8,15 +8,10 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Columns;
-using CentralizedManagementC.DataAccess;
 using CentralizedManagementC.Classes;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Dapper;
 using CentralizedManagementC.Forms;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraBars;
 
 namespace CentralizedManagementC.Views
 {

@@ -10,7 +10,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using static CentralizedManagementC.Classes.SqlCommands;
 using Color = System.Drawing.Color;
 using static CentralizedManagementC.Classes.TasksView;
 

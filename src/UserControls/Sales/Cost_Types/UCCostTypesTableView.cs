@@ -7,8 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using static System.Windows.Forms.AxHost;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
-using static CentralizedManagementC.Classes.QuoteClasses;
-using ExtensionMethods;
 using System.Data.OleDb;
 using System.Linq;
 

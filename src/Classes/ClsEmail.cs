@@ -1,0 +1,9 @@
+namespace CentralizedManagementC.Classes
+{
+    /// <summary>
+    /// An e-mail.
+    /// </summary>
+    public class ClsEmail
+    {
+    }
+}

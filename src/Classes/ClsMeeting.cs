@@ -1,0 +1,9 @@
+namespace CentralizedManagementC.Classes
+{
+    /// <summary>
+    /// A meeting.
+    /// </summary>
+    public class ClsMeeting
+    {
+    }
+}
