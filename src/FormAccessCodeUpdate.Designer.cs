@@ -59,7 +59,6 @@ namespace CentralizedManagementC
             this.Name = "FormAccessCodeUpdate";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "UPDATE ACCESS CODE";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormAccessCodeUpdate_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

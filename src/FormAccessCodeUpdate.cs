@@ -38,16 +38,18 @@ namespace CentralizedManagementC
             Close();
         }
 
-        private void FormAccessCodeUpdate_FormClosing(object sender, FormClosingEventArgs e)
+        /// <summary>
+        /// FormLogin hides itself for this dialog and is not shown again, so a new login screen
+        /// is opened once the dialog's modal loop is over, and the program ends when that one
+        /// closes.
+        /// </summary>
+        public new DialogResult ShowDialog()
         {
-            // FormLogin stays hidden after this dialog, so a new login screen is opened here, and
-            // the program ends when that one closes.
-            if (e.CloseReason != CloseReason.ApplicationExitCall)
-            {
-                FormLogin FormLogin = new FormLogin();
-                FormLogin.ShowDialog();
-                Application.Exit();
-            }
+            DialogResult result = base.ShowDialog();
+            FormLogin formLogin = new FormLogin();
+            formLogin.FormClosed += (s, e) => { if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit(); };
+            formLogin.Show();
+            return result;
         }
     }
 }

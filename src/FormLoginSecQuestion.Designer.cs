@@ -104,7 +104,6 @@ namespace CentralizedManagementC
             this.Name = "FormLoginSecQuestion";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "SECURITY QUESTION";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormLoginSecQuestion_FormClosing);
             this.Load += new System.EventHandler(this.FormLoginSecQuestion_Load);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -112,15 +112,16 @@ namespace CentralizedManagementC
             Close();
         }
 
-        private void FormLoginSecQuestion_FormClosing(object sender, FormClosingEventArgs e)
+        /// <summary>
+        /// FormLogin closes itself once this dialog returns, so a new login screen is shown here
+        /// once the dialog is closed, as FormRegistration does on closing.
+        /// </summary>
+        public new DialogResult ShowDialog()
         {
-            // FormLogin closes itself once this dialog returns, so a new login screen is opened
-            // here, as FormRegistration does. Application.Exit closes this form too and gets none.
-            if (e.CloseReason != CloseReason.ApplicationExitCall)
-            {
-                FormLogin FormLogin = new FormLogin();
-                FormLogin.ShowDialog();
-            }
+            DialogResult result = base.ShowDialog();
+            FormLogin FormLogin = new FormLogin();
+            FormLogin.ShowDialog();
+            return result;
         }
     }
 }

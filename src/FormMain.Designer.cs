@@ -82,7 +82,6 @@ namespace CentralizedManagementC
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CENTRALIZED MANAGEMENT";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormMain_FormClosing);
             this.Load += new System.EventHandler(this.FormMain_Load);
             this.contextMenuSettings.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -22,6 +22,7 @@ namespace CentralizedManagementC
         /// Opens the screen shown last again, for REFRESH.
         /// </summary>
         Action OpenedScreen;
+        bool LoggedOut;
 
         public FormMain()
         {
@@ -40,9 +41,11 @@ namespace CentralizedManagementC
         private void FormMain_Load(object sender, EventArgs e)
         {
             // The reference tables are seeded where their lists are still empty. Order statuses
-            // are not read by LoadAllTableLists, so the cost lists are read first for that check.
+            // are not read by LoadAllTableLists, so the cost lists are read first for that check,
+            // and again after it, since the seeding reloads only the lists it checks.
             GlobalTables.GetCostLists();
             GlobalTables.ImportAllStandardTables();
+            GlobalTables.GetCostLists();
 
             ShowPeople();
         }
@@ -102,22 +105,38 @@ namespace CentralizedManagementC
 
         private void ButtonLogout_Click(object sender, EventArgs e)
         {
-            // The first login form stays hidden under this window, so a new one is shown, as
-            // FormRegistration does; when it closes, this window closes and the program ends.
-            Hide();
-            FormLogin FormLogin = new FormLogin();
-            FormLogin.ShowDialog();
+            LoggedOut = true;
             Close();
         }
 
-        private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
+        /// <summary>
+        /// FormLogin shows this window modally and then stays hidden, so what follows the window
+        /// is done here, once its modal loop is over: Logout shows a new login screen, and the
+        /// program ends when that one closes; otherwise closing this window closes every window
+        /// left, which ends the program. Under Mono a quit posted from inside a modal loop ends
+        /// only that loop, so this is not done while the window is closing.
+        /// </summary>
+        public new DialogResult ShowDialog()
         {
-            // The hidden login form would keep the program running, so closing this window ends
-            // it. Application.Exit closes this window too and gets nothing more here.
-            if (e.CloseReason != CloseReason.ApplicationExitCall)
+            DialogResult result = base.ShowDialog();
+            if (LoggedOut)
             {
-                Application.Exit();
+                FormLogin formLogin = new FormLogin();
+                formLogin.FormClosed += (s, e) => { if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit(); };
+                formLogin.Show();
             }
+            else
+            {
+                Form[] forms = new Form[Application.OpenForms.Count];
+                ((System.Collections.ICollection)Application.OpenForms).CopyTo(forms, 0);
+                // The last opened closes first, so each modal loop underneath ends in turn.
+                Array.Reverse(forms);
+                foreach (Form form in forms)
+                {
+                    form.Close();
+                }
+            }
+            return result;
         }
 
         private void MenuItemSettings_Click(object sender, EventArgs e)

@@ -291,21 +291,19 @@ namespace CentralizedManagementC
                         BtnDeleteLOGO5.Enabled = true;
                     }
                 }
-                // This branch writes to the fifth slot's picture box and name box, and enables
-                // BtnDeleteLOGO6.
                 if (GlobalTables.CompanyLOGOsList[i].ID == 6)
                 {
                     if (GlobalTables.CompanyLOGOsList[i].LOGOFile == null)
                     {
-                        pictureBoxLOGO5.BackgroundImage = Properties.Resources.Camera1;
-                        pictureBoxLOGO5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-                        TxtBxLOGO5Name.Text = "No LOGO IMAGE";
+                        pictureBoxLOGO6.BackgroundImage = Properties.Resources.Camera1;
+                        pictureBoxLOGO6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+                        TxtBxLOGO6Name.Text = "No LOGO IMAGE";
                     }
                     else
                     {
-                        pictureBoxLOGO5.BackgroundImage = GlobalTables.ConvertByteArrayToImage(GlobalTables.CompanyLOGOsList[i].LOGOFile);
-                        pictureBoxLOGO5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-                        TxtBxLOGO5Name.Text = GlobalTables.CompanyLOGOsList[i].LOGOName;
+                        pictureBoxLOGO6.BackgroundImage = GlobalTables.ConvertByteArrayToImage(GlobalTables.CompanyLOGOsList[i].LOGOFile);
+                        pictureBoxLOGO6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+                        TxtBxLOGO6Name.Text = GlobalTables.CompanyLOGOsList[i].LOGOName;
                         BtnDeleteLOGO6.Enabled = true;
                     }
                 }
@@ -401,9 +399,6 @@ namespace CentralizedManagementC
                 pictureBoxLOGO1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
                 // ImageFileInfo is read here and must hold the file that ImportImage just picked.
                 TxtBxLOGO1Name.Text = GlobalTables.ImageFileInfo.Name;
-                // The cached list is emptied before the row for slot 1 is fetched.
-                // LoadHeadersAndFooters at the end reads this same list.
-                GlobalTables.CompanyLOGOsList.Clear();
                 //Update file
                 GlobalTables.CompanyLOGOInfo = GlobalTables.GetCompanyInfoLOGOByID(1);
                 // This fills the shared CompanyLOGOInfo from the picked file. It must follow the
@@ -434,7 +429,6 @@ namespace CentralizedManagementC
                 pictureBoxLOGO2.BackgroundImage = img;
                 pictureBoxLOGO2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
                 TxtBxLOGO2Name.Text = GlobalTables.ImageFileInfo.Name;
-                GlobalTables.CompanyLOGOsList.Clear();
                 //Update file
                 GlobalTables.CompanyLOGOInfo = GlobalTables.GetCompanyInfoLOGOByID(2);
                 GlobalTables.GetCompanyLogoInfoFromImageInfo(GlobalTables.ImageFileInfo);
@@ -459,7 +453,6 @@ namespace CentralizedManagementC
                 pictureBoxLOGO3.BackgroundImage = img;
                 pictureBoxLOGO3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
                 TxtBxLOGO3Name.Text = GlobalTables.ImageFileInfo.Name;
-                GlobalTables.CompanyLOGOsList.Clear();
                 //Update file
                 GlobalTables.CompanyLOGOInfo = GlobalTables.GetCompanyInfoLOGOByID(3);
                 GlobalTables.GetCompanyLogoInfoFromImageInfo(GlobalTables.ImageFileInfo);
@@ -484,7 +477,6 @@ namespace CentralizedManagementC
                 pictureBoxLOGO4.BackgroundImage = img;
                 pictureBoxLOGO4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
                 TxtBxLOGO4Name.Text = GlobalTables.ImageFileInfo.Name;
-                GlobalTables.CompanyLOGOsList.Clear();
                 //Update file
                 GlobalTables.CompanyLOGOInfo = GlobalTables.GetCompanyInfoLOGOByID(4);
                 GlobalTables.GetCompanyLogoInfoFromImageInfo(GlobalTables.ImageFileInfo);

@@ -29,7 +29,6 @@ namespace CentralizedManagementC
                 // ImageFileInfo is read after ImportImage returns, so it is expected to describe
                 // the file just imported.
                 TxtBxLOGO5Name.Text = GlobalTables.ImageFileInfo.Name;
-                GlobalTables.CompanyLOGOsList.Clear();
                 // The existing record for slot 5 is loaded first, so fields not taken from the
                 // file keep their stored values.
                 GlobalTables.CompanyLOGOInfo = GlobalTables.GetCompanyInfoLOGOByID(5);
@@ -62,7 +61,6 @@ namespace CentralizedManagementC
                 pictureBoxLOGO6.BackgroundImage = customerFilesImage;
                 pictureBoxLOGO6.BackgroundImageLayout = ImageLayout.Zoom;
                 TxtBxLOGO6Name.Text = GlobalTables.ImageFileInfo.Name;
-                GlobalTables.CompanyLOGOsList.Clear();
                 // Fetch, then fill from the file, then force ID 6, in that order, for the same
                 // reasons as slot 5.
                 GlobalTables.CompanyLOGOInfo = GlobalTables.GetCompanyInfoLOGOByID(6);

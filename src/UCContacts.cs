@@ -264,7 +264,8 @@ namespace CentralizedManagementC
             this.TextBoxFirstName.Text = GlobalTables.PersonalInfo.FullName;
             this.TextBoxTitle.Text = GlobalTables.WorkInfo.Title;
             this.TextBoxNotes.Text = GlobalTables.BusinessInfo.BusinessNote;
-            this.TextBoxMainOfficePhone.Text = GlobalTables.BusinessInfo.MainOfficePhone;
+            // A contact with no company has no office phone, and a MaskedTextBox under Mono takes no null.
+            this.TextBoxMainOfficePhone.Text = GlobalTables.BusinessInfo.MainOfficePhone ?? "";
             this.TextBoxDirectPhone.Text = GlobalTables.WorkInfo.DirectPhone;
             this.TextBoxMobilePhone.Text = GlobalTables.WorkInfo.MobilePhone;
             this.TextBoxWorkEmail.Text = GlobalTables.WorkInfo.Email;

@@ -29,8 +29,6 @@ namespace CentralizedManagementC
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.BtnProfilePicChange = new System.Windows.Forms.Button();
             this.BtnProfilePicDelete = new System.Windows.Forms.Button();
-            this.PropertyGridBanking = new System.Windows.Forms.PropertyGrid();
-            this.PropertyGridSocialMedia = new System.Windows.Forms.PropertyGrid();
             this.labelViewers = new System.Windows.Forms.Label();
             this.CheckedListViewers = new System.Windows.Forms.CheckedListBox();
             this.labelTextBoxFirstName = new System.Windows.Forms.Label();
@@ -81,6 +79,66 @@ namespace CentralizedManagementC
             this.TextBoxWorkEmail = new System.Windows.Forms.TextBox();
             this.labelDateHire = new System.Windows.Forms.Label();
             this.DateHire = new System.Windows.Forms.DateTimePicker();
+            this.labelTextBoxCC1NickName = new System.Windows.Forms.Label();
+            this.TextBoxCC1NickName = new System.Windows.Forms.TextBox();
+            this.labelTextBoxCC1Number = new System.Windows.Forms.Label();
+            this.TextBoxCC1Number = new System.Windows.Forms.TextBox();
+            this.labelTextBoxCC1SecCode = new System.Windows.Forms.Label();
+            this.TextBoxCC1SecCode = new System.Windows.Forms.TextBox();
+            this.labelTextBoxCC1Address1 = new System.Windows.Forms.Label();
+            this.TextBoxCC1Address1 = new System.Windows.Forms.TextBox();
+            this.labelTextBoxCC1Address2 = new System.Windows.Forms.Label();
+            this.TextBoxCC1Address2 = new System.Windows.Forms.TextBox();
+            this.labelTextBoxCC1City = new System.Windows.Forms.Label();
+            this.TextBoxCC1City = new System.Windows.Forms.TextBox();
+            this.labelTextBoxCC1State = new System.Windows.Forms.Label();
+            this.TextBoxCC1State = new System.Windows.Forms.TextBox();
+            this.labelTextBoxCC1ZipCode = new System.Windows.Forms.Label();
+            this.TextBoxCC1ZipCode = new System.Windows.Forms.TextBox();
+            this.labelTextBoxCC1Country = new System.Windows.Forms.Label();
+            this.TextBoxCC1Country = new System.Windows.Forms.TextBox();
+            this.labelTextBoxCC2NickName = new System.Windows.Forms.Label();
+            this.TextBoxCC2NickName = new System.Windows.Forms.TextBox();
+            this.labelTextBoxCC2Number = new System.Windows.Forms.Label();
+            this.TextBoxCC2Number = new System.Windows.Forms.TextBox();
+            this.labelTextBoxCC2SecCode = new System.Windows.Forms.Label();
+            this.TextBoxCC2SecCode = new System.Windows.Forms.TextBox();
+            this.labelTextBoxCC2Address1 = new System.Windows.Forms.Label();
+            this.TextBoxCC2Address1 = new System.Windows.Forms.TextBox();
+            this.labelTextBoxCC2Address2 = new System.Windows.Forms.Label();
+            this.TextBoxCC2Address2 = new System.Windows.Forms.TextBox();
+            this.labelTextBoxCC2City = new System.Windows.Forms.Label();
+            this.TextBoxCC2City = new System.Windows.Forms.TextBox();
+            this.labelTextBoxCC2State = new System.Windows.Forms.Label();
+            this.TextBoxCC2State = new System.Windows.Forms.TextBox();
+            this.labelTextBoxCC2ZipCode = new System.Windows.Forms.Label();
+            this.TextBoxCC2ZipCode = new System.Windows.Forms.TextBox();
+            this.labelTextBoxCC2Country = new System.Windows.Forms.Label();
+            this.TextBoxCC2Country = new System.Windows.Forms.TextBox();
+            this.labelTextBoxAccNo1 = new System.Windows.Forms.Label();
+            this.TextBoxAccNo1 = new System.Windows.Forms.TextBox();
+            this.labelTextBoxAccRoute1 = new System.Windows.Forms.Label();
+            this.TextBoxAccRoute1 = new System.Windows.Forms.TextBox();
+            this.labelTextBoxAccNo2 = new System.Windows.Forms.Label();
+            this.TextBoxAccNo2 = new System.Windows.Forms.TextBox();
+            this.labelTextBoxAccRoute2 = new System.Windows.Forms.Label();
+            this.TextBoxAccRoute2 = new System.Windows.Forms.TextBox();
+            this.labelTextBoxSkype = new System.Windows.Forms.Label();
+            this.TextBoxSkype = new System.Windows.Forms.TextBox();
+            this.labelTextBoxWrkSkype = new System.Windows.Forms.Label();
+            this.TextBoxWrkSkype = new System.Windows.Forms.TextBox();
+            this.labelTextBoxLinkedIn = new System.Windows.Forms.Label();
+            this.TextBoxLinkedIn = new System.Windows.Forms.TextBox();
+            this.labelTextBoxWrkLinkedIn = new System.Windows.Forms.Label();
+            this.TextBoxWrkLinkedIn = new System.Windows.Forms.TextBox();
+            this.labelTextBoxFaceBook = new System.Windows.Forms.Label();
+            this.TextBoxFaceBook = new System.Windows.Forms.TextBox();
+            this.labelTextBoxTwiter = new System.Windows.Forms.Label();
+            this.TextBoxTwiter = new System.Windows.Forms.TextBox();
+            this.labelTextBoxInstagram = new System.Windows.Forms.Label();
+            this.TextBoxInstagram = new System.Windows.Forms.TextBox();
+            this.labelTextBoxTikTok = new System.Windows.Forms.Label();
+            this.TextBoxTikTok = new System.Windows.Forms.TextBox();
             this.panelButtons.SuspendLayout();
             this.TabControlManage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
@@ -218,14 +276,72 @@ namespace CentralizedManagementC
             // 
             // tpBanking
             // 
-            this.tpBanking.Controls.Add(this.PropertyGridBanking);
+            this.tpBanking.Controls.Add(this.labelTextBoxCC1NickName);
+            this.tpBanking.Controls.Add(this.TextBoxCC1NickName);
+            this.tpBanking.Controls.Add(this.labelTextBoxCC1Number);
+            this.tpBanking.Controls.Add(this.TextBoxCC1Number);
+            this.tpBanking.Controls.Add(this.labelTextBoxCC1SecCode);
+            this.tpBanking.Controls.Add(this.TextBoxCC1SecCode);
+            this.tpBanking.Controls.Add(this.labelTextBoxCC1Address1);
+            this.tpBanking.Controls.Add(this.TextBoxCC1Address1);
+            this.tpBanking.Controls.Add(this.labelTextBoxCC1Address2);
+            this.tpBanking.Controls.Add(this.TextBoxCC1Address2);
+            this.tpBanking.Controls.Add(this.labelTextBoxCC1City);
+            this.tpBanking.Controls.Add(this.TextBoxCC1City);
+            this.tpBanking.Controls.Add(this.labelTextBoxCC1State);
+            this.tpBanking.Controls.Add(this.TextBoxCC1State);
+            this.tpBanking.Controls.Add(this.labelTextBoxCC1ZipCode);
+            this.tpBanking.Controls.Add(this.TextBoxCC1ZipCode);
+            this.tpBanking.Controls.Add(this.labelTextBoxCC1Country);
+            this.tpBanking.Controls.Add(this.TextBoxCC1Country);
+            this.tpBanking.Controls.Add(this.labelTextBoxCC2NickName);
+            this.tpBanking.Controls.Add(this.TextBoxCC2NickName);
+            this.tpBanking.Controls.Add(this.labelTextBoxCC2Number);
+            this.tpBanking.Controls.Add(this.TextBoxCC2Number);
+            this.tpBanking.Controls.Add(this.labelTextBoxCC2SecCode);
+            this.tpBanking.Controls.Add(this.TextBoxCC2SecCode);
+            this.tpBanking.Controls.Add(this.labelTextBoxCC2Address1);
+            this.tpBanking.Controls.Add(this.TextBoxCC2Address1);
+            this.tpBanking.Controls.Add(this.labelTextBoxCC2Address2);
+            this.tpBanking.Controls.Add(this.TextBoxCC2Address2);
+            this.tpBanking.Controls.Add(this.labelTextBoxCC2City);
+            this.tpBanking.Controls.Add(this.TextBoxCC2City);
+            this.tpBanking.Controls.Add(this.labelTextBoxCC2State);
+            this.tpBanking.Controls.Add(this.TextBoxCC2State);
+            this.tpBanking.Controls.Add(this.labelTextBoxCC2ZipCode);
+            this.tpBanking.Controls.Add(this.TextBoxCC2ZipCode);
+            this.tpBanking.Controls.Add(this.labelTextBoxCC2Country);
+            this.tpBanking.Controls.Add(this.TextBoxCC2Country);
+            this.tpBanking.Controls.Add(this.labelTextBoxAccNo1);
+            this.tpBanking.Controls.Add(this.TextBoxAccNo1);
+            this.tpBanking.Controls.Add(this.labelTextBoxAccRoute1);
+            this.tpBanking.Controls.Add(this.TextBoxAccRoute1);
+            this.tpBanking.Controls.Add(this.labelTextBoxAccNo2);
+            this.tpBanking.Controls.Add(this.TextBoxAccNo2);
+            this.tpBanking.Controls.Add(this.labelTextBoxAccRoute2);
+            this.tpBanking.Controls.Add(this.TextBoxAccRoute2);
             this.tpBanking.AutoScroll = true;
             this.tpBanking.Name = "tpBanking";
             this.tpBanking.Text = "Banking";
             // 
             // tpSocialMedia
             // 
-            this.tpSocialMedia.Controls.Add(this.PropertyGridSocialMedia);
+            this.tpSocialMedia.Controls.Add(this.labelTextBoxSkype);
+            this.tpSocialMedia.Controls.Add(this.TextBoxSkype);
+            this.tpSocialMedia.Controls.Add(this.labelTextBoxWrkSkype);
+            this.tpSocialMedia.Controls.Add(this.TextBoxWrkSkype);
+            this.tpSocialMedia.Controls.Add(this.labelTextBoxLinkedIn);
+            this.tpSocialMedia.Controls.Add(this.TextBoxLinkedIn);
+            this.tpSocialMedia.Controls.Add(this.labelTextBoxWrkLinkedIn);
+            this.tpSocialMedia.Controls.Add(this.TextBoxWrkLinkedIn);
+            this.tpSocialMedia.Controls.Add(this.labelTextBoxFaceBook);
+            this.tpSocialMedia.Controls.Add(this.TextBoxFaceBook);
+            this.tpSocialMedia.Controls.Add(this.labelTextBoxTwiter);
+            this.tpSocialMedia.Controls.Add(this.TextBoxTwiter);
+            this.tpSocialMedia.Controls.Add(this.labelTextBoxInstagram);
+            this.tpSocialMedia.Controls.Add(this.TextBoxInstagram);
+            this.tpSocialMedia.Controls.Add(this.labelTextBoxTikTok);
+            this.tpSocialMedia.Controls.Add(this.TextBoxTikTok);
             this.tpSocialMedia.AutoScroll = true;
             this.tpSocialMedia.Name = "tpSocialMedia";
             this.tpSocialMedia.Text = "Social Media";
@@ -263,18 +379,6 @@ namespace CentralizedManagementC
             this.BtnProfilePicDelete.Size = new System.Drawing.Size(95, 32);
             this.BtnProfilePicDelete.Text = "Delete";
             this.BtnProfilePicDelete.Click += new System.EventHandler(this.BtnProfilePicDelete_Click);
-            // 
-            // PropertyGridBanking
-            // 
-            this.PropertyGridBanking.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.PropertyGridBanking.Name = "PropertyGridBanking";
-            this.PropertyGridBanking.ToolbarVisible = false;
-            // 
-            // PropertyGridSocialMedia
-            // 
-            this.PropertyGridSocialMedia.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.PropertyGridSocialMedia.Name = "PropertyGridSocialMedia";
-            this.PropertyGridSocialMedia.ToolbarVisible = false;
             // 
             // labelViewers
             // 
@@ -666,6 +770,456 @@ namespace CentralizedManagementC
             this.DateHire.Size = new System.Drawing.Size(300, 28);
             this.DateHire.TabIndex = 24;
             // 
+            // labelTextBoxCC1NickName
+            // 
+            this.labelTextBoxCC1NickName.Location = new System.Drawing.Point(20, 23);
+            this.labelTextBoxCC1NickName.Name = "labelTextBoxCC1NickName";
+            this.labelTextBoxCC1NickName.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxCC1NickName.Text = "Card 1 Nickname:";
+            this.labelTextBoxCC1NickName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxCC1NickName
+            // 
+            this.TextBoxCC1NickName.Location = new System.Drawing.Point(180, 20);
+            this.TextBoxCC1NickName.Name = "TextBoxCC1NickName";
+            this.TextBoxCC1NickName.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxCC1NickName.TabIndex = 25;
+            // 
+            // labelTextBoxCC1Number
+            // 
+            this.labelTextBoxCC1Number.Location = new System.Drawing.Point(20, 63);
+            this.labelTextBoxCC1Number.Name = "labelTextBoxCC1Number";
+            this.labelTextBoxCC1Number.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxCC1Number.Text = "Card 1 Number:";
+            this.labelTextBoxCC1Number.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxCC1Number
+            // 
+            this.TextBoxCC1Number.Location = new System.Drawing.Point(180, 60);
+            this.TextBoxCC1Number.Name = "TextBoxCC1Number";
+            this.TextBoxCC1Number.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxCC1Number.TabIndex = 26;
+            // 
+            // labelTextBoxCC1SecCode
+            // 
+            this.labelTextBoxCC1SecCode.Location = new System.Drawing.Point(20, 103);
+            this.labelTextBoxCC1SecCode.Name = "labelTextBoxCC1SecCode";
+            this.labelTextBoxCC1SecCode.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxCC1SecCode.Text = "Card 1 Sec. Code:";
+            this.labelTextBoxCC1SecCode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxCC1SecCode
+            // 
+            this.TextBoxCC1SecCode.Location = new System.Drawing.Point(180, 100);
+            this.TextBoxCC1SecCode.Name = "TextBoxCC1SecCode";
+            this.TextBoxCC1SecCode.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxCC1SecCode.TabIndex = 27;
+            // 
+            // labelTextBoxCC1Address1
+            // 
+            this.labelTextBoxCC1Address1.Location = new System.Drawing.Point(20, 143);
+            this.labelTextBoxCC1Address1.Name = "labelTextBoxCC1Address1";
+            this.labelTextBoxCC1Address1.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxCC1Address1.Text = "Card 1 Address:";
+            this.labelTextBoxCC1Address1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxCC1Address1
+            // 
+            this.TextBoxCC1Address1.Location = new System.Drawing.Point(180, 140);
+            this.TextBoxCC1Address1.Name = "TextBoxCC1Address1";
+            this.TextBoxCC1Address1.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxCC1Address1.TabIndex = 28;
+            // 
+            // labelTextBoxCC1Address2
+            // 
+            this.labelTextBoxCC1Address2.Location = new System.Drawing.Point(20, 183);
+            this.labelTextBoxCC1Address2.Name = "labelTextBoxCC1Address2";
+            this.labelTextBoxCC1Address2.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxCC1Address2.Text = "Card 1 Address 2:";
+            this.labelTextBoxCC1Address2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxCC1Address2
+            // 
+            this.TextBoxCC1Address2.Location = new System.Drawing.Point(180, 180);
+            this.TextBoxCC1Address2.Name = "TextBoxCC1Address2";
+            this.TextBoxCC1Address2.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxCC1Address2.TabIndex = 29;
+            // 
+            // labelTextBoxCC1City
+            // 
+            this.labelTextBoxCC1City.Location = new System.Drawing.Point(20, 223);
+            this.labelTextBoxCC1City.Name = "labelTextBoxCC1City";
+            this.labelTextBoxCC1City.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxCC1City.Text = "Card 1 City:";
+            this.labelTextBoxCC1City.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxCC1City
+            // 
+            this.TextBoxCC1City.Location = new System.Drawing.Point(180, 220);
+            this.TextBoxCC1City.Name = "TextBoxCC1City";
+            this.TextBoxCC1City.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxCC1City.TabIndex = 30;
+            // 
+            // labelTextBoxCC1State
+            // 
+            this.labelTextBoxCC1State.Location = new System.Drawing.Point(20, 263);
+            this.labelTextBoxCC1State.Name = "labelTextBoxCC1State";
+            this.labelTextBoxCC1State.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxCC1State.Text = "Card 1 State:";
+            this.labelTextBoxCC1State.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxCC1State
+            // 
+            this.TextBoxCC1State.Location = new System.Drawing.Point(180, 260);
+            this.TextBoxCC1State.Name = "TextBoxCC1State";
+            this.TextBoxCC1State.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxCC1State.TabIndex = 31;
+            // 
+            // labelTextBoxCC1ZipCode
+            // 
+            this.labelTextBoxCC1ZipCode.Location = new System.Drawing.Point(20, 303);
+            this.labelTextBoxCC1ZipCode.Name = "labelTextBoxCC1ZipCode";
+            this.labelTextBoxCC1ZipCode.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxCC1ZipCode.Text = "Card 1 ZIP:";
+            this.labelTextBoxCC1ZipCode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxCC1ZipCode
+            // 
+            this.TextBoxCC1ZipCode.Location = new System.Drawing.Point(180, 300);
+            this.TextBoxCC1ZipCode.Name = "TextBoxCC1ZipCode";
+            this.TextBoxCC1ZipCode.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxCC1ZipCode.TabIndex = 32;
+            // 
+            // labelTextBoxCC1Country
+            // 
+            this.labelTextBoxCC1Country.Location = new System.Drawing.Point(20, 343);
+            this.labelTextBoxCC1Country.Name = "labelTextBoxCC1Country";
+            this.labelTextBoxCC1Country.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxCC1Country.Text = "Card 1 Country:";
+            this.labelTextBoxCC1Country.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxCC1Country
+            // 
+            this.TextBoxCC1Country.Location = new System.Drawing.Point(180, 340);
+            this.TextBoxCC1Country.Name = "TextBoxCC1Country";
+            this.TextBoxCC1Country.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxCC1Country.TabIndex = 33;
+            // 
+            // labelTextBoxCC2NickName
+            // 
+            this.labelTextBoxCC2NickName.Location = new System.Drawing.Point(400, 23);
+            this.labelTextBoxCC2NickName.Name = "labelTextBoxCC2NickName";
+            this.labelTextBoxCC2NickName.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxCC2NickName.Text = "Card 2 Nickname:";
+            this.labelTextBoxCC2NickName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxCC2NickName
+            // 
+            this.TextBoxCC2NickName.Location = new System.Drawing.Point(560, 20);
+            this.TextBoxCC2NickName.Name = "TextBoxCC2NickName";
+            this.TextBoxCC2NickName.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxCC2NickName.TabIndex = 34;
+            // 
+            // labelTextBoxCC2Number
+            // 
+            this.labelTextBoxCC2Number.Location = new System.Drawing.Point(400, 63);
+            this.labelTextBoxCC2Number.Name = "labelTextBoxCC2Number";
+            this.labelTextBoxCC2Number.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxCC2Number.Text = "Card 2 Number:";
+            this.labelTextBoxCC2Number.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxCC2Number
+            // 
+            this.TextBoxCC2Number.Location = new System.Drawing.Point(560, 60);
+            this.TextBoxCC2Number.Name = "TextBoxCC2Number";
+            this.TextBoxCC2Number.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxCC2Number.TabIndex = 35;
+            // 
+            // labelTextBoxCC2SecCode
+            // 
+            this.labelTextBoxCC2SecCode.Location = new System.Drawing.Point(400, 103);
+            this.labelTextBoxCC2SecCode.Name = "labelTextBoxCC2SecCode";
+            this.labelTextBoxCC2SecCode.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxCC2SecCode.Text = "Card 2 Sec. Code:";
+            this.labelTextBoxCC2SecCode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxCC2SecCode
+            // 
+            this.TextBoxCC2SecCode.Location = new System.Drawing.Point(560, 100);
+            this.TextBoxCC2SecCode.Name = "TextBoxCC2SecCode";
+            this.TextBoxCC2SecCode.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxCC2SecCode.TabIndex = 36;
+            // 
+            // labelTextBoxCC2Address1
+            // 
+            this.labelTextBoxCC2Address1.Location = new System.Drawing.Point(400, 143);
+            this.labelTextBoxCC2Address1.Name = "labelTextBoxCC2Address1";
+            this.labelTextBoxCC2Address1.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxCC2Address1.Text = "Card 2 Address:";
+            this.labelTextBoxCC2Address1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxCC2Address1
+            // 
+            this.TextBoxCC2Address1.Location = new System.Drawing.Point(560, 140);
+            this.TextBoxCC2Address1.Name = "TextBoxCC2Address1";
+            this.TextBoxCC2Address1.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxCC2Address1.TabIndex = 37;
+            // 
+            // labelTextBoxCC2Address2
+            // 
+            this.labelTextBoxCC2Address2.Location = new System.Drawing.Point(400, 183);
+            this.labelTextBoxCC2Address2.Name = "labelTextBoxCC2Address2";
+            this.labelTextBoxCC2Address2.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxCC2Address2.Text = "Card 2 Address 2:";
+            this.labelTextBoxCC2Address2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxCC2Address2
+            // 
+            this.TextBoxCC2Address2.Location = new System.Drawing.Point(560, 180);
+            this.TextBoxCC2Address2.Name = "TextBoxCC2Address2";
+            this.TextBoxCC2Address2.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxCC2Address2.TabIndex = 38;
+            // 
+            // labelTextBoxCC2City
+            // 
+            this.labelTextBoxCC2City.Location = new System.Drawing.Point(400, 223);
+            this.labelTextBoxCC2City.Name = "labelTextBoxCC2City";
+            this.labelTextBoxCC2City.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxCC2City.Text = "Card 2 City:";
+            this.labelTextBoxCC2City.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxCC2City
+            // 
+            this.TextBoxCC2City.Location = new System.Drawing.Point(560, 220);
+            this.TextBoxCC2City.Name = "TextBoxCC2City";
+            this.TextBoxCC2City.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxCC2City.TabIndex = 39;
+            // 
+            // labelTextBoxCC2State
+            // 
+            this.labelTextBoxCC2State.Location = new System.Drawing.Point(400, 263);
+            this.labelTextBoxCC2State.Name = "labelTextBoxCC2State";
+            this.labelTextBoxCC2State.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxCC2State.Text = "Card 2 State:";
+            this.labelTextBoxCC2State.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxCC2State
+            // 
+            this.TextBoxCC2State.Location = new System.Drawing.Point(560, 260);
+            this.TextBoxCC2State.Name = "TextBoxCC2State";
+            this.TextBoxCC2State.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxCC2State.TabIndex = 40;
+            // 
+            // labelTextBoxCC2ZipCode
+            // 
+            this.labelTextBoxCC2ZipCode.Location = new System.Drawing.Point(400, 303);
+            this.labelTextBoxCC2ZipCode.Name = "labelTextBoxCC2ZipCode";
+            this.labelTextBoxCC2ZipCode.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxCC2ZipCode.Text = "Card 2 ZIP:";
+            this.labelTextBoxCC2ZipCode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxCC2ZipCode
+            // 
+            this.TextBoxCC2ZipCode.Location = new System.Drawing.Point(560, 300);
+            this.TextBoxCC2ZipCode.Name = "TextBoxCC2ZipCode";
+            this.TextBoxCC2ZipCode.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxCC2ZipCode.TabIndex = 41;
+            // 
+            // labelTextBoxCC2Country
+            // 
+            this.labelTextBoxCC2Country.Location = new System.Drawing.Point(400, 343);
+            this.labelTextBoxCC2Country.Name = "labelTextBoxCC2Country";
+            this.labelTextBoxCC2Country.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxCC2Country.Text = "Card 2 Country:";
+            this.labelTextBoxCC2Country.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxCC2Country
+            // 
+            this.TextBoxCC2Country.Location = new System.Drawing.Point(560, 340);
+            this.TextBoxCC2Country.Name = "TextBoxCC2Country";
+            this.TextBoxCC2Country.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxCC2Country.TabIndex = 42;
+            // 
+            // labelTextBoxAccNo1
+            // 
+            this.labelTextBoxAccNo1.Location = new System.Drawing.Point(20, 383);
+            this.labelTextBoxAccNo1.Name = "labelTextBoxAccNo1";
+            this.labelTextBoxAccNo1.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxAccNo1.Text = "Account 1 Number:";
+            this.labelTextBoxAccNo1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxAccNo1
+            // 
+            this.TextBoxAccNo1.Location = new System.Drawing.Point(180, 380);
+            this.TextBoxAccNo1.Name = "TextBoxAccNo1";
+            this.TextBoxAccNo1.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxAccNo1.TabIndex = 43;
+            // 
+            // labelTextBoxAccRoute1
+            // 
+            this.labelTextBoxAccRoute1.Location = new System.Drawing.Point(20, 423);
+            this.labelTextBoxAccRoute1.Name = "labelTextBoxAccRoute1";
+            this.labelTextBoxAccRoute1.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxAccRoute1.Text = "Account 1 Routing:";
+            this.labelTextBoxAccRoute1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxAccRoute1
+            // 
+            this.TextBoxAccRoute1.Location = new System.Drawing.Point(180, 420);
+            this.TextBoxAccRoute1.Name = "TextBoxAccRoute1";
+            this.TextBoxAccRoute1.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxAccRoute1.TabIndex = 44;
+            // 
+            // labelTextBoxAccNo2
+            // 
+            this.labelTextBoxAccNo2.Location = new System.Drawing.Point(400, 383);
+            this.labelTextBoxAccNo2.Name = "labelTextBoxAccNo2";
+            this.labelTextBoxAccNo2.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxAccNo2.Text = "Account 2 Number:";
+            this.labelTextBoxAccNo2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxAccNo2
+            // 
+            this.TextBoxAccNo2.Location = new System.Drawing.Point(560, 380);
+            this.TextBoxAccNo2.Name = "TextBoxAccNo2";
+            this.TextBoxAccNo2.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxAccNo2.TabIndex = 45;
+            // 
+            // labelTextBoxAccRoute2
+            // 
+            this.labelTextBoxAccRoute2.Location = new System.Drawing.Point(400, 423);
+            this.labelTextBoxAccRoute2.Name = "labelTextBoxAccRoute2";
+            this.labelTextBoxAccRoute2.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxAccRoute2.Text = "Account 2 Routing:";
+            this.labelTextBoxAccRoute2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxAccRoute2
+            // 
+            this.TextBoxAccRoute2.Location = new System.Drawing.Point(560, 420);
+            this.TextBoxAccRoute2.Name = "TextBoxAccRoute2";
+            this.TextBoxAccRoute2.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxAccRoute2.TabIndex = 46;
+            // 
+            // labelTextBoxSkype
+            // 
+            this.labelTextBoxSkype.Location = new System.Drawing.Point(20, 23);
+            this.labelTextBoxSkype.Name = "labelTextBoxSkype";
+            this.labelTextBoxSkype.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxSkype.Text = "Skype:";
+            this.labelTextBoxSkype.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxSkype
+            // 
+            this.TextBoxSkype.Location = new System.Drawing.Point(180, 20);
+            this.TextBoxSkype.Name = "TextBoxSkype";
+            this.TextBoxSkype.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxSkype.TabIndex = 47;
+            // 
+            // labelTextBoxWrkSkype
+            // 
+            this.labelTextBoxWrkSkype.Location = new System.Drawing.Point(20, 63);
+            this.labelTextBoxWrkSkype.Name = "labelTextBoxWrkSkype";
+            this.labelTextBoxWrkSkype.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxWrkSkype.Text = "Work Skype:";
+            this.labelTextBoxWrkSkype.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxWrkSkype
+            // 
+            this.TextBoxWrkSkype.Location = new System.Drawing.Point(180, 60);
+            this.TextBoxWrkSkype.Name = "TextBoxWrkSkype";
+            this.TextBoxWrkSkype.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxWrkSkype.TabIndex = 48;
+            // 
+            // labelTextBoxLinkedIn
+            // 
+            this.labelTextBoxLinkedIn.Location = new System.Drawing.Point(20, 103);
+            this.labelTextBoxLinkedIn.Name = "labelTextBoxLinkedIn";
+            this.labelTextBoxLinkedIn.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxLinkedIn.Text = "LinkedIn:";
+            this.labelTextBoxLinkedIn.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxLinkedIn
+            // 
+            this.TextBoxLinkedIn.Location = new System.Drawing.Point(180, 100);
+            this.TextBoxLinkedIn.Name = "TextBoxLinkedIn";
+            this.TextBoxLinkedIn.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxLinkedIn.TabIndex = 49;
+            // 
+            // labelTextBoxWrkLinkedIn
+            // 
+            this.labelTextBoxWrkLinkedIn.Location = new System.Drawing.Point(20, 143);
+            this.labelTextBoxWrkLinkedIn.Name = "labelTextBoxWrkLinkedIn";
+            this.labelTextBoxWrkLinkedIn.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxWrkLinkedIn.Text = "Work LinkedIn:";
+            this.labelTextBoxWrkLinkedIn.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxWrkLinkedIn
+            // 
+            this.TextBoxWrkLinkedIn.Location = new System.Drawing.Point(180, 140);
+            this.TextBoxWrkLinkedIn.Name = "TextBoxWrkLinkedIn";
+            this.TextBoxWrkLinkedIn.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxWrkLinkedIn.TabIndex = 50;
+            // 
+            // labelTextBoxFaceBook
+            // 
+            this.labelTextBoxFaceBook.Location = new System.Drawing.Point(20, 183);
+            this.labelTextBoxFaceBook.Name = "labelTextBoxFaceBook";
+            this.labelTextBoxFaceBook.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxFaceBook.Text = "Facebook:";
+            this.labelTextBoxFaceBook.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxFaceBook
+            // 
+            this.TextBoxFaceBook.Location = new System.Drawing.Point(180, 180);
+            this.TextBoxFaceBook.Name = "TextBoxFaceBook";
+            this.TextBoxFaceBook.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxFaceBook.TabIndex = 51;
+            // 
+            // labelTextBoxTwiter
+            // 
+            this.labelTextBoxTwiter.Location = new System.Drawing.Point(20, 223);
+            this.labelTextBoxTwiter.Name = "labelTextBoxTwiter";
+            this.labelTextBoxTwiter.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxTwiter.Text = "Twitter:";
+            this.labelTextBoxTwiter.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxTwiter
+            // 
+            this.TextBoxTwiter.Location = new System.Drawing.Point(180, 220);
+            this.TextBoxTwiter.Name = "TextBoxTwiter";
+            this.TextBoxTwiter.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxTwiter.TabIndex = 52;
+            // 
+            // labelTextBoxInstagram
+            // 
+            this.labelTextBoxInstagram.Location = new System.Drawing.Point(20, 263);
+            this.labelTextBoxInstagram.Name = "labelTextBoxInstagram";
+            this.labelTextBoxInstagram.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxInstagram.Text = "Instagram:";
+            this.labelTextBoxInstagram.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxInstagram
+            // 
+            this.TextBoxInstagram.Location = new System.Drawing.Point(180, 260);
+            this.TextBoxInstagram.Name = "TextBoxInstagram";
+            this.TextBoxInstagram.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxInstagram.TabIndex = 53;
+            // 
+            // labelTextBoxTikTok
+            // 
+            this.labelTextBoxTikTok.Location = new System.Drawing.Point(20, 303);
+            this.labelTextBoxTikTok.Name = "labelTextBoxTikTok";
+            this.labelTextBoxTikTok.Size = new System.Drawing.Size(150, 24);
+            this.labelTextBoxTikTok.Text = "TikTok:";
+            this.labelTextBoxTikTok.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // TextBoxTikTok
+            // 
+            this.TextBoxTikTok.Location = new System.Drawing.Point(180, 300);
+            this.TextBoxTikTok.Name = "TextBoxTikTok";
+            this.TextBoxTikTok.Size = new System.Drawing.Size(200, 28);
+            this.TextBoxTikTok.TabIndex = 54;
+            // 
             // UCContactsManage
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
@@ -702,8 +1256,6 @@ namespace CentralizedManagementC
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.Button BtnProfilePicChange;
         private System.Windows.Forms.Button BtnProfilePicDelete;
-        private System.Windows.Forms.PropertyGrid PropertyGridBanking;
-        private System.Windows.Forms.PropertyGrid PropertyGridSocialMedia;
         private System.Windows.Forms.Label labelViewers;
         private System.Windows.Forms.CheckedListBox CheckedListViewers;
         private System.Windows.Forms.Label labelTextBoxFirstName;
@@ -754,5 +1306,65 @@ namespace CentralizedManagementC
         private System.Windows.Forms.TextBox TextBoxWorkEmail;
         private System.Windows.Forms.Label labelDateHire;
         private System.Windows.Forms.DateTimePicker DateHire;
+        private System.Windows.Forms.Label labelTextBoxCC1NickName;
+        private System.Windows.Forms.TextBox TextBoxCC1NickName;
+        private System.Windows.Forms.Label labelTextBoxCC1Number;
+        private System.Windows.Forms.TextBox TextBoxCC1Number;
+        private System.Windows.Forms.Label labelTextBoxCC1SecCode;
+        private System.Windows.Forms.TextBox TextBoxCC1SecCode;
+        private System.Windows.Forms.Label labelTextBoxCC1Address1;
+        private System.Windows.Forms.TextBox TextBoxCC1Address1;
+        private System.Windows.Forms.Label labelTextBoxCC1Address2;
+        private System.Windows.Forms.TextBox TextBoxCC1Address2;
+        private System.Windows.Forms.Label labelTextBoxCC1City;
+        private System.Windows.Forms.TextBox TextBoxCC1City;
+        private System.Windows.Forms.Label labelTextBoxCC1State;
+        private System.Windows.Forms.TextBox TextBoxCC1State;
+        private System.Windows.Forms.Label labelTextBoxCC1ZipCode;
+        private System.Windows.Forms.TextBox TextBoxCC1ZipCode;
+        private System.Windows.Forms.Label labelTextBoxCC1Country;
+        private System.Windows.Forms.TextBox TextBoxCC1Country;
+        private System.Windows.Forms.Label labelTextBoxCC2NickName;
+        private System.Windows.Forms.TextBox TextBoxCC2NickName;
+        private System.Windows.Forms.Label labelTextBoxCC2Number;
+        private System.Windows.Forms.TextBox TextBoxCC2Number;
+        private System.Windows.Forms.Label labelTextBoxCC2SecCode;
+        private System.Windows.Forms.TextBox TextBoxCC2SecCode;
+        private System.Windows.Forms.Label labelTextBoxCC2Address1;
+        private System.Windows.Forms.TextBox TextBoxCC2Address1;
+        private System.Windows.Forms.Label labelTextBoxCC2Address2;
+        private System.Windows.Forms.TextBox TextBoxCC2Address2;
+        private System.Windows.Forms.Label labelTextBoxCC2City;
+        private System.Windows.Forms.TextBox TextBoxCC2City;
+        private System.Windows.Forms.Label labelTextBoxCC2State;
+        private System.Windows.Forms.TextBox TextBoxCC2State;
+        private System.Windows.Forms.Label labelTextBoxCC2ZipCode;
+        private System.Windows.Forms.TextBox TextBoxCC2ZipCode;
+        private System.Windows.Forms.Label labelTextBoxCC2Country;
+        private System.Windows.Forms.TextBox TextBoxCC2Country;
+        private System.Windows.Forms.Label labelTextBoxAccNo1;
+        private System.Windows.Forms.TextBox TextBoxAccNo1;
+        private System.Windows.Forms.Label labelTextBoxAccRoute1;
+        private System.Windows.Forms.TextBox TextBoxAccRoute1;
+        private System.Windows.Forms.Label labelTextBoxAccNo2;
+        private System.Windows.Forms.TextBox TextBoxAccNo2;
+        private System.Windows.Forms.Label labelTextBoxAccRoute2;
+        private System.Windows.Forms.TextBox TextBoxAccRoute2;
+        private System.Windows.Forms.Label labelTextBoxSkype;
+        private System.Windows.Forms.TextBox TextBoxSkype;
+        private System.Windows.Forms.Label labelTextBoxWrkSkype;
+        private System.Windows.Forms.TextBox TextBoxWrkSkype;
+        private System.Windows.Forms.Label labelTextBoxLinkedIn;
+        private System.Windows.Forms.TextBox TextBoxLinkedIn;
+        private System.Windows.Forms.Label labelTextBoxWrkLinkedIn;
+        private System.Windows.Forms.TextBox TextBoxWrkLinkedIn;
+        private System.Windows.Forms.Label labelTextBoxFaceBook;
+        private System.Windows.Forms.TextBox TextBoxFaceBook;
+        private System.Windows.Forms.Label labelTextBoxTwiter;
+        private System.Windows.Forms.TextBox TextBoxTwiter;
+        private System.Windows.Forms.Label labelTextBoxInstagram;
+        private System.Windows.Forms.TextBox TextBoxInstagram;
+        private System.Windows.Forms.Label labelTextBoxTikTok;
+        private System.Windows.Forms.TextBox TextBoxTikTok;
     }
 }

@@ -167,8 +167,36 @@ namespace CentralizedManagementC
             // A missing work record has no hire date the picker can show.
             DateHire.Value = GlobalTables.WorkInfo.HireDate > DateHire.MinDate ? GlobalTables.WorkInfo.HireDate : DateTime.Today;
 
-            PropertyGridBanking.SelectedObject = GlobalTables.BankingInfo;
-            PropertyGridSocialMedia.SelectedObject = GlobalTables.SocialMediaInfo;
+            TextBoxCC1NickName.Text = GlobalTables.BankingInfo.CC1NickName;
+            TextBoxCC1Number.Text = GlobalTables.BankingInfo.CC1Number;
+            TextBoxCC1SecCode.Text = GlobalTables.BankingInfo.CC1SecCode;
+            TextBoxCC1Address1.Text = GlobalTables.BankingInfo.CC1Address1;
+            TextBoxCC1Address2.Text = GlobalTables.BankingInfo.CC1Address2;
+            TextBoxCC1City.Text = GlobalTables.BankingInfo.CC1City;
+            TextBoxCC1State.Text = GlobalTables.BankingInfo.CC1State;
+            TextBoxCC1ZipCode.Text = GlobalTables.BankingInfo.CC1ZipCode;
+            TextBoxCC1Country.Text = GlobalTables.BankingInfo.CC1Country;
+            TextBoxCC2NickName.Text = GlobalTables.BankingInfo.CC2NickName;
+            TextBoxCC2Number.Text = GlobalTables.BankingInfo.CC2Number;
+            TextBoxCC2SecCode.Text = GlobalTables.BankingInfo.CC2SecCode;
+            TextBoxCC2Address1.Text = GlobalTables.BankingInfo.CC2Address1;
+            TextBoxCC2Address2.Text = GlobalTables.BankingInfo.CC2Address2;
+            TextBoxCC2City.Text = GlobalTables.BankingInfo.CC2City;
+            TextBoxCC2State.Text = GlobalTables.BankingInfo.CC2State;
+            TextBoxCC2ZipCode.Text = GlobalTables.BankingInfo.CC2ZipCode;
+            TextBoxCC2Country.Text = GlobalTables.BankingInfo.CC2Country;
+            TextBoxAccNo1.Text = GlobalTables.BankingInfo.AccNo1;
+            TextBoxAccRoute1.Text = GlobalTables.BankingInfo.AccRoute1;
+            TextBoxAccNo2.Text = GlobalTables.BankingInfo.AccNo2;
+            TextBoxAccRoute2.Text = GlobalTables.BankingInfo.AccRoute2;
+            TextBoxSkype.Text = GlobalTables.SocialMediaInfo.Skype;
+            TextBoxWrkSkype.Text = GlobalTables.SocialMediaInfo.WrkSkype;
+            TextBoxLinkedIn.Text = GlobalTables.SocialMediaInfo.LinkedIn;
+            TextBoxWrkLinkedIn.Text = GlobalTables.SocialMediaInfo.WrkLinkedIn;
+            TextBoxFaceBook.Text = GlobalTables.SocialMediaInfo.FaceBook;
+            TextBoxTwiter.Text = GlobalTables.SocialMediaInfo.Twiter;
+            TextBoxInstagram.Text = GlobalTables.SocialMediaInfo.Instagram;
+            TextBoxTikTok.Text = GlobalTables.SocialMediaInfo.TikTok;
 
             GlobalTables.GetPictureInfo(ID);
             try
@@ -203,7 +231,10 @@ namespace CentralizedManagementC
             GlobalTables.SocialMediaInfoClear();
 
             TextBox[] textBoxes = { TextBoxFirstName, TextBoxMiddleName, TextBoxLastName, TextBoxPersonalEmail, TextBoxHomePhone, TextBoxPersonalMobile, TextBoxBirthDate,
-                TextBoxAddress1, TextBoxAddress2, TextBoxCity, TextBoxZIP, TextBoxPersonalProfile, TextBoxTitle, TextBoxDirectPhone, TextBoxWorkMobile, TextBoxWorkEmail };
+                TextBoxAddress1, TextBoxAddress2, TextBoxCity, TextBoxZIP, TextBoxPersonalProfile, TextBoxTitle, TextBoxDirectPhone, TextBoxWorkMobile, TextBoxWorkEmail,
+                TextBoxCC1NickName, TextBoxCC1Number, TextBoxCC1SecCode, TextBoxCC1Address1, TextBoxCC1Address2, TextBoxCC1City, TextBoxCC1State, TextBoxCC1ZipCode, TextBoxCC1Country,
+                TextBoxCC2NickName, TextBoxCC2Number, TextBoxCC2SecCode, TextBoxCC2Address1, TextBoxCC2Address2, TextBoxCC2City, TextBoxCC2State, TextBoxCC2ZipCode, TextBoxCC2Country, TextBoxAccNo1, TextBoxAccRoute1, TextBoxAccNo2, TextBoxAccRoute2,
+                TextBoxSkype, TextBoxWrkSkype, TextBoxLinkedIn, TextBoxWrkLinkedIn, TextBoxFaceBook, TextBoxTwiter, TextBoxInstagram, TextBoxTikTok };
             foreach (TextBox textBox in textBoxes)
             {
                 textBox.Text = "";
@@ -214,9 +245,6 @@ namespace CentralizedManagementC
                 comboBox.EditValue = 0;
             }
             DateHire.Value = DateTime.Today;
-
-            PropertyGridBanking.SelectedObject = GlobalTables.BankingInfo;
-            PropertyGridSocialMedia.SelectedObject = GlobalTables.SocialMediaInfo;
             pictureBox1.BackgroundImage = Properties.Resources.ProfilePic;
 
             // A new contact is seen by the user who creates it.
@@ -277,6 +305,38 @@ namespace CentralizedManagementC
             GlobalTables.WorkInfo.MobilePhone = TextBoxWorkMobile.Text;
             GlobalTables.WorkInfo.Email = TextBoxWorkEmail.Text;
             GlobalTables.WorkInfo.HireDate = DateHire.Value;
+
+            GlobalTables.BankingInfo.CC1NickName = TextBoxCC1NickName.Text;
+            GlobalTables.BankingInfo.CC1Number = TextBoxCC1Number.Text;
+            GlobalTables.BankingInfo.CC1SecCode = TextBoxCC1SecCode.Text;
+            GlobalTables.BankingInfo.CC1Address1 = TextBoxCC1Address1.Text;
+            GlobalTables.BankingInfo.CC1Address2 = TextBoxCC1Address2.Text;
+            GlobalTables.BankingInfo.CC1City = TextBoxCC1City.Text;
+            GlobalTables.BankingInfo.CC1State = TextBoxCC1State.Text;
+            GlobalTables.BankingInfo.CC1ZipCode = TextBoxCC1ZipCode.Text;
+            GlobalTables.BankingInfo.CC1Country = TextBoxCC1Country.Text;
+            GlobalTables.BankingInfo.CC2NickName = TextBoxCC2NickName.Text;
+            GlobalTables.BankingInfo.CC2Number = TextBoxCC2Number.Text;
+            GlobalTables.BankingInfo.CC2SecCode = TextBoxCC2SecCode.Text;
+            GlobalTables.BankingInfo.CC2Address1 = TextBoxCC2Address1.Text;
+            GlobalTables.BankingInfo.CC2Address2 = TextBoxCC2Address2.Text;
+            GlobalTables.BankingInfo.CC2City = TextBoxCC2City.Text;
+            GlobalTables.BankingInfo.CC2State = TextBoxCC2State.Text;
+            GlobalTables.BankingInfo.CC2ZipCode = TextBoxCC2ZipCode.Text;
+            GlobalTables.BankingInfo.CC2Country = TextBoxCC2Country.Text;
+            GlobalTables.BankingInfo.AccNo1 = TextBoxAccNo1.Text;
+            GlobalTables.BankingInfo.AccRoute1 = TextBoxAccRoute1.Text;
+            GlobalTables.BankingInfo.AccNo2 = TextBoxAccNo2.Text;
+            GlobalTables.BankingInfo.AccRoute2 = TextBoxAccRoute2.Text;
+            GlobalTables.SocialMediaInfo.Skype = TextBoxSkype.Text;
+            GlobalTables.SocialMediaInfo.WrkSkype = TextBoxWrkSkype.Text;
+            GlobalTables.SocialMediaInfo.LinkedIn = TextBoxLinkedIn.Text;
+            GlobalTables.SocialMediaInfo.WrkLinkedIn = TextBoxWrkLinkedIn.Text;
+            GlobalTables.SocialMediaInfo.FaceBook = TextBoxFaceBook.Text;
+            GlobalTables.SocialMediaInfo.Twiter = TextBoxTwiter.Text;
+            GlobalTables.SocialMediaInfo.Instagram = TextBoxInstagram.Text;
+            GlobalTables.SocialMediaInfo.TikTok = TextBoxTikTok.Text;
+
             if (ContactID == 0)
             {
                 GlobalTables.WorkInfo.ContactID2 = "";
@@ -374,6 +434,12 @@ namespace CentralizedManagementC
         {
             int ID = ContactID;
             GlobalTables.LoadAllTableLists();
+            // The contacts screen underneath shows the change too. It reads its contact into the
+            // global info tables, so it runs before this form reads its own contact back.
+            if (StaticControls.uCContacts != null)
+            {
+                StaticControls.uCContacts.UCContacts_Load(null, null);
+            }
             LoadComboBoxes();
             for (int i = 0; i < ContactsList.Count; i++)
             {
@@ -381,11 +447,6 @@ namespace CentralizedManagementC
                 {
                     ListBoxContacts.SelectedIndex = i;
                 }
-            }
-            // The contacts screen underneath shows the change too.
-            if (StaticControls.uCContacts != null)
-            {
-                StaticControls.uCContacts.UCContacts_Load(null, null);
             }
         }
 

@@ -105,6 +105,7 @@ namespace CentralizedManagementC
                 uCTasks.Show();
                 uCTasks.Dock = DockStyle.Fill;
                 ContactsTab.IDTasksChanged = false;
+                StaticControls.uCTasks = uCTasks;
 
             }
         }

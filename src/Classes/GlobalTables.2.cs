@@ -1105,7 +1105,7 @@ namespace CentralizedManagementC.Classes
 
         /// <summary>
         /// Clears the table and fills it from ProjectTeamMemberList with members of the given
-        /// project. StearingCommittee true selects entries whose ID is 1, and false selects all
+        /// project. StearingCommittee true selects entries whose role is 1, and false selects all
         /// other entries. Each row's title comes from a separate lookup on the member's contact.
         /// </summary>
         public static DataTable FillProjectTeamMemberDataTable(DataTable ProjectTeamMemberDataTable,
@@ -1125,14 +1125,14 @@ namespace CentralizedManagementC.Classes
                 
                 if (StearingCommittee == true)
                 {
-                    if (ProjectTeamMemberList[i].ID == 1 && ProjectTeamMemberList[i].ProjectID == ProjectID)
+                    if (ProjectTeamMemberList[i].MemberRoleID == 1 && ProjectTeamMemberList[i].ProjectID == ProjectID)
                     {
                         AddRow = true;
                     }
                 }
                 else
                 {
-                    if (ProjectTeamMemberList[i].ID != 1 && ProjectTeamMemberList[i].ProjectID == ProjectID)
+                    if (ProjectTeamMemberList[i].MemberRoleID != 1 && ProjectTeamMemberList[i].ProjectID == ProjectID)
                     {
                         AddRow = true;
                     }

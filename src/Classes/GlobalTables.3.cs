@@ -648,6 +648,14 @@ namespace CentralizedManagementC.Classes
                     }
                     else if (UserControlSender == SenderControl.UCProjectsWithTasks.ToString())
                     {
+                        if (XtraMessageBox.Show("Are you sure you want to delete -"
+                        + SelectedTask.Subject + "- task ?", "TASK DELETION WARNING",
+                        MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        {
+                            dbTask.DeleteByTaskID(SelectedTask.ID);
+                            RefreshTaskList();
+                            RefreshProjectTasksList(SelectedTask.ProjectID);
+                        }
                         StaticControls.uCProjectsWithTasks.BtnAllTasks_Click(null, null);
                     }
                 }
@@ -734,27 +742,52 @@ namespace CentralizedManagementC.Classes
                 }
                 else if (taskCommand == 9)          //  Previous status
                 {
+                    SelectedTask.TaskStatus = GetNextTaskStatus(SelectedTask.TaskStatus, -1);
+                    TaskUpdate(SelectedTask);
+                    RefreshTaskList();
                     if (UserControlSender == SenderControl.UCTasks.ToString())
                     {
-                        MessageBox.Show(SelectedTask.Subject, "IT WORKED!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        StaticControls.uCTasks.BtnAllTasks_Click(null, null);
                     }
                     else if (UserControlSender == SenderControl.UCProjectsWithTasks.ToString())
                     {
+                        RefreshProjectTasksList(SelectedTask.ProjectID);
                         StaticControls.uCProjectsWithTasks.BtnAllTasks_Click(null, null);
                     }
                 }
                 else if (taskCommand == 10)          // Next status
                 {
+                    SelectedTask.TaskStatus = GetNextTaskStatus(SelectedTask.TaskStatus, 1);
+                    TaskUpdate(SelectedTask);
+                    RefreshTaskList();
                     if (UserControlSender == SenderControl.UCTasks.ToString())
                     {
-                        MessageBox.Show(SelectedTask.Subject, "IT WORKED!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        StaticControls.uCTasks.BtnAllTasks_Click(null, null);
                     }
                     else if (UserControlSender == SenderControl.UCProjectsWithTasks.ToString())
                     {
+                        RefreshProjectTasksList(SelectedTask.ProjectID);
                         StaticControls.uCProjectsWithTasks.BtnAllTasks_Click(null, null);
                     }
                 }
             }
+        }
+        /// <summary>
+        /// The listed status whose ID comes just before (Step -1) or just after (Step 1)
+        /// TaskStatus; with none on that side the status stays as it is.
+        /// </summary>
+        public static int GetNextTaskStatus(int TaskStatus, int Step)
+        {
+            int NextStatus = TaskStatus;
+            for (int i = 0; i < Project_Task_StatusList.Count; i++)
+            {
+                int StatusID = Project_Task_StatusList[i].TaskStatusID;
+                if ((StatusID - TaskStatus) * Step > 0 && (NextStatus == TaskStatus || (StatusID - NextStatus) * Step < 0))
+                {
+                    NextStatus = StatusID;
+                }
+            }
+            return NextStatus;
         }
     }
 }

@@ -48,8 +48,8 @@ namespace CentralizedManagementC.Classes
             // TemporaryFilePath stays null only when the dialog was not confirmed with OK.
             if (TemporaryFilePath != null)
             {
-                // The name is the text after the last backslash of the full path.
-                string[] words = TemporaryFilePath.Split('\\');
+                // The name is the text after the last backslash (slash under Mono) of the full path.
+                string[] words = TemporaryFilePath.Split('\\', '/');
                 int count = words.Count();
                 // get the last element which is the imported file name
                 string documentName = words[count - 1];

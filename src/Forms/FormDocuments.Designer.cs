@@ -24,7 +24,6 @@ namespace CentralizedManagementC.Forms
             this.Name = "FormDocuments";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "DOCUMENTS";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormDocuments_FormClosed);
             this.ResumeLayout(false);
 
         }

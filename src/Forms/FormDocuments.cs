@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using CentralizedManagementC.Classes;
 
 namespace CentralizedManagementC.Forms
 {
@@ -9,25 +8,10 @@ namespace CentralizedManagementC.Forms
     /// </summary>
     public partial class FormDocuments : Form
     {
-        /// <summary>
-        /// Name of the screen that opened this window, a SenderControl name.
-        /// </summary>
-        private string SenderControlName;
-
         public FormDocuments(string senderControlName)
         {
             InitializeComponent();
-            SenderControlName = senderControlName;
             Text = "DOCUMENTS - " + senderControlName;
-        }
-
-        /// <summary>
-        /// The cached document list is reloaded on close, so the opening screen sees the documents
-        /// added or deleted here.
-        /// </summary>
-        private void FormDocuments_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            GlobalTables.RefreshDocumentList();
         }
     }
 }

@@ -26,6 +26,7 @@ namespace CentralizedManagementC.Forms
         private void FormRegistration_Load(object sender, System.EventArgs e)
         {
             GlobalTables.LoadAllTableLists();
+            GlobalTables.ImportAllStandardTables();
             LoadComboBoxes();
         }
 
@@ -241,6 +242,7 @@ namespace CentralizedManagementC.Forms
                     string cPass = DataSecurity.EncryptData(TextBoxPassword.Text.Trim());
                     GlobalTables.dbPersonal.UpdatePassword(GlobalTables.PersonalInfo.ID, cPass);
                     GlobalTables.dbPersonal.UpdateIsAdmin(GlobalTables.PersonalInfo.ID, 2);
+                    GlobalTables.dbPersonal.UpdateSecurityQuestionAnswer(TxtBxSecQuestion.Text, TxtBxSecAnswer.Text, GlobalTables.PersonalInfo.ID);
 
                     //UPDATE WORK TABLE
                     try
@@ -275,6 +277,7 @@ namespace CentralizedManagementC.Forms
                                         {
                                             int BusinessID = 0;
                                             GlobalTables.dbBusinesses.InsertNew(GlobalTables.BusinessInfo);
+                                            GlobalTables.BusinessList = GlobalTables.dbBusinesses.GetAll();
                                             BusinessID = GlobalTables.GetBusinessIDByName(GlobalTables.BusinessInfo.BusinessName);
                                             GlobalTables.dbWork.UpdateBusinessID(GlobalTables.PersonalInfo.ID, BusinessID);
 

@@ -215,10 +215,11 @@ namespace CentralizedManagementC.Reports
 
             if (FndDirectCost)
             {
-                // Walks the whole breakdown list. ItemNumber is not reset between sections, so
+                // Lists the direct items only. ItemNumber is not reset between sections, so
                 // numbering carries on from the direct items into the indirect ones.
                 for (int i = 0; i < GlobalTables.EstimateCostBreakdownList.Count; i++)
                 {
+                    if (!GlobalTables.EstimateCostBreakdownList[i].DirectCost) { continue; }
                     TableRowDirectCost1 = new DevExpress.XtraReports.UI.XRTableRow();
                     TblDirCostItemNum = new DevExpress.XtraReports.UI.XRTableCell();
                     TblDirCostItemNum.Text = ItemNumber.ToString();
@@ -369,10 +370,11 @@ namespace CentralizedManagementC.Reports
                         TblDirCostItemNum, TblDirCostType, TblDirCostItemName, TblDirCostUnits, TblDirCostPricePerUnit, TblDirCostQty, TblDirCostTotal});
                 TableDirectCost.Rows.Add(TableRowDirectCost1);
 
-                // Like the direct loop, this walks the whole breakdown list and adds each Total to
+                // Like the direct loop, this lists the indirect items only and adds each Total to
                 // t2.
                 for (int i = 0; i < GlobalTables.EstimateCostBreakdownList.Count; i++)
                 {
+                    if (GlobalTables.EstimateCostBreakdownList[i].DirectCost) { continue; }
                     //Indirect Costs
                     TableRowDirectCost1 = new DevExpress.XtraReports.UI.XRTableRow();
                     TblDirCostItemNum = new DevExpress.XtraReports.UI.XRTableCell();

@@ -201,7 +201,7 @@ namespace CentralizedManagementC.Views
 
         /// <summary>
         /// The viewer may see a document when GlobalTables.CanViewDocument allows it (owner,
-        /// customer, project resource, task owner, same company, or an admin looking for
+        /// customer, project resource, task owner, the customer's company, or an admin looking for
         /// themselves), or when a document access row names the viewer for it.
         /// </summary>
         private bool CanViewDocument(ClsDocuments documentInfo)
@@ -240,7 +240,8 @@ namespace CentralizedManagementC.Views
         }
 
         /// <summary>
-        /// Lists who may see the selected document, from its document access rows.
+        /// Lists who may see the selected document, from its document access rows (read again from
+        /// the database).
         /// </summary>
         private void LoadDocumentAccess()
         {
@@ -393,7 +394,6 @@ namespace CentralizedManagementC.Views
             documentAccessInfo.ViewerID = viewer;
             documentAccessInfo.CanExport = true;
             GlobalTables.dbDocumentAccess.InsertNew(documentAccessInfo);
-            GlobalTables.RefreshDocumentAccessList();
             LoadDocumentAccess();
         }
 
@@ -408,7 +408,6 @@ namespace CentralizedManagementC.Views
             }
             DataRow accessRow = ((DataRowView)dataGridViewAccess.CurrentRow.DataBoundItem).Row;
             GlobalTables.dbDocumentAccess.DeleteByID((long)accessRow["ID"]);
-            GlobalTables.RefreshDocumentAccessList();
             LoadDocumentAccess();
         }
     }

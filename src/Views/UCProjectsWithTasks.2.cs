@@ -445,6 +445,9 @@ namespace CentralizedManagementC.Views
             // Runs after the project list refresh so it works on the saved project data.
             GlobalTables.UpdateProjectDatesToTasksDates(ProjID);
 
+            GlobalTables.SaveProjectTeamMembers(ProjectSteeringCommitteeDataTable, ProjID);
+            GlobalTables.SaveProjectTeamMembers(ProjectTeamMembersDataTable, ProjID);
+
             BtnNewProject.Tag = "0";
 
             // ProjectsView.ProjectID has to be set before CBProjectTitle changes, because the

@@ -530,7 +530,7 @@ namespace CentralizedManagementC.Views
         /// </summary>
         public void AddDocumentToTable(ClsDocuments DocumentInfo, byte[] Document)
         {
-            if (DocumentInfo.Name != "")
+            if (!string.IsNullOrEmpty(DocumentInfo.Name))
             {
                 //pic up fected row in update mode
                 DataRow Row = GlobalTables.GetDocumentDataTableRowFromInfo(DocumentsDataTable, DocumentInfo, Document);

@@ -121,17 +121,17 @@ namespace CentralizedManagementC.Views
             BtnPrintViewEstimate.Enabled = false;
         }
         /// <summary>
-        /// Save order matters: tasks and cost lines are written first so the estimate total is
-        /// recomputed before the project and estimate read it back from the form.
+        /// Save order matters: the project and estimate are written first, so a new estimate's
+        /// cost lines and tasks are stored with their project and estimate IDs.
         /// </summary>
         private void BtnSaveProject_Click(object sender, EventArgs e)
         {
             if (IsFormValid())
             {
                 DisableForm();
-                SaveTasksAndCostBreakdowns();
                 SaveProject();
                 SaveEstimate();
+                SaveTasksAndCostBreakdowns();
                 SaveDocuments();
                 GetEstimateInfo(GlobalTables.ProjectInfo.ID);
 
@@ -213,8 +213,8 @@ namespace CentralizedManagementC.Views
                 GlobalTables.EstimateCostBreakdownInfo = GlobalTables.EstimateCostBreakdownList[i];
                 GlobalTables.GetTaskInfoFromEstimateCostBreakdown(GlobalTables.EstimateCostBreakdownInfo);
 
-                // Tasks take the project, owner and customer from ProjectInfo, so ProjectInfo has
-                // to be loaded before this loop runs.
+                // Tasks take the project, owner and customer from ProjectInfo, so SaveProject has
+                // to run before this loop.
                 GlobalTables.TaskInfo.ProjectID = GlobalTables.ProjectInfo.ID;
                 GlobalTables.TaskInfo.ProjectOwnerID = GlobalTables.ProjectInfo.ResourceID;
                 GlobalTables.TaskInfo.CustomerID = GlobalTables.ProjectInfo.CustomerId;
@@ -253,8 +253,8 @@ namespace CentralizedManagementC.Views
                 }
                 total += GlobalTables.EstimateCostBreakdownInfo.Total;
             }
-            // The box is read again by GetProjectInfoFromForm and GetProjectOrderInfoFromForm, so
-            // this must run before SaveProject and SaveEstimate.
+            // The box shows the recomputed total; the project and estimate were saved with the
+            // total the box held, which adding and deleting lines keep in step.
             TxtBxEstimateTotal.Text = total.ToString();
         }
         /// <summary>

@@ -847,11 +847,7 @@ namespace CentralizedManagementC.Views
             this.CBOrderTerms.Location = new System.Drawing.Point(935, 199);
             this.CBOrderTerms.Name = "CBOrderTerms";
             this.CBOrderTerms.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Select Order Terms", 0, -1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Due on Receipt", 1, -1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Net 15", 2, -1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Net 30", 3, -1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Net 60", 4, -1)});
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Select Order Terms", 0, -1)});
             this.CBOrderTerms.Size = new System.Drawing.Size(200, 22);
             // 
             // label18

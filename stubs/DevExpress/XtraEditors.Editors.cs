@@ -55,7 +55,13 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>Sets the starting value without raising events.</summary>
-        internal void InitValue(object value) => editValue = value;
+        internal virtual void InitValue(object value)
+        {
+            editValue = value;
+            Invalidate();
+        }
+
+        void IEditValue.InitValue(object value) => InitValue(value);
 
         protected virtual void OnEditValueChanged()
         {
@@ -120,6 +126,16 @@ namespace DevExpress.XtraEditors
                 if (!Equals(old, value)) Item.RaiseEditValueChanged(this, EventArgs.Empty);
             }
         }
+
+        internal void InitValue(object value)
+        {
+            editValue = value;
+            reloading = true;
+            try { SelectedIndex = IndexOf(value); }
+            finally { reloading = false; }
+        }
+
+        void IEditValue.InitValue(object value) => InitValue(value);
 
         internal virtual int IndexOf(object value) => value == null ? -1 : Item.Items.List.IndexOf(value);
 
@@ -282,9 +298,12 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A slider from 0 to Properties.Maximum; Value is the int in EditValue.</summary>
-    public class TrackBarControl : BaseEdit
+    public class TrackBarControl : BaseEdit, System.ComponentModel.ISupportInitialize
     {
         public TrackBarControl() : this(new RepositoryItemTrackBar()) { }
+
+        void System.ComponentModel.ISupportInitialize.BeginInit() { }
+        void System.ComponentModel.ISupportInitialize.EndInit() { }
 
         internal TrackBarControl(RepositoryItemTrackBar item) : base(item)
         {
@@ -363,7 +382,19 @@ namespace DevExpress.XtraEditors
             set => EditValue = DateTime.TryParse(value, out DateTime d) ? d : (object)null;
         }
 
+        internal override void InitValue(object value)
+        {
+            base.InitValue(value);
+            ShowValue();
+        }
+
         protected override void OnEditValueChanged()
+        {
+            ShowValue();
+            base.OnEditValueChanged();
+        }
+
+        private void ShowValue()
         {
             syncing = true;
             try
@@ -376,7 +407,6 @@ namespace DevExpress.XtraEditors
                 else picker.CustomFormat = " ";
             }
             finally { syncing = false; }
-            base.OnEditValueChanged();
         }
     }
 
@@ -480,6 +510,7 @@ namespace DevExpress.XtraEditors
     internal class MemoEdit : TextBox, IEditValue
     {
         private readonly RepositoryItemMemoEdit item;
+        private bool initializing;
 
         internal MemoEdit(RepositoryItemMemoEdit item)
         {
@@ -495,10 +526,17 @@ namespace DevExpress.XtraEditors
             set => Text = value == null || value == DBNull.Value ? "" : value.ToString();
         }
 
+        void IEditValue.InitValue(object value)
+        {
+            initializing = true;
+            try { EditValue = value; }
+            finally { initializing = false; }
+        }
+
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            item.RaiseEditValueChanged(this, e);
+            if (!initializing) item.RaiseEditValueChanged(this, e);
         }
 
         protected override void OnClick(EventArgs e)

@@ -7,7 +7,9 @@
 //                                                  (ImageComboBoxEdit, ComboBoxEdit, ButtonEdit, CheckEdit,
 //                                                  MemoEdit, ProgressBarControl, TrackBarControl, DateEdit,
 //                                                  ToggleSwitch); every one implements IEditValue.
-//   interface IEditValue { object EditValue }     read and set the editor's value (set raises the events).
+//   interface IEditValue { object EditValue; void InitValue(object) }
+//                                                  read and set the editor's value (setting EditValue raises
+//                                                  the events; InitValue gives a new editor its value silently).
 //   string RepositoryItem.GetDisplayText(object)   the text a cell shows for a value (image combo: the
 //                                                  matching item's description, else NullText or "").
 //   Image RepositoryItemImageComboBox.GetImage(object)  the matching item's image (SmallImages, then LargeImages).
@@ -31,6 +33,9 @@ namespace DevExpress.XtraEditors.Repository
     internal interface IEditValue
     {
         object EditValue { get; set; }
+
+        /// <summary>Gives the editor its starting value without raising events.</summary>
+        void InitValue(object value);
     }
 
     public class RepositoryItem : Component, ISupportInitialize

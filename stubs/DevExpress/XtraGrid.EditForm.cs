@@ -53,7 +53,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (value is DBNull) value = null;
                 Control editor = (column.ColumnEdit ?? view.DefaultItem(column))?.CreateEditor()
                     ?? new TextBox { Text = value is DateTime d ? d.ToShortDateString() : Convert.ToString(value), Multiline = rowSpan > 1 };
-                if (editor is IEditValue e) InitValue(editor, e, value);
+                GridView.InitValue(editor, value);
                 editor.Bounds = new Rectangle(left + LabelWidth, top, span * (LabelWidth + FieldWidth) - LabelWidth - 10, rowSpan * LineHeight - 6);
                 editor.Enabled = !column.OptionsColumn.ReadOnly;
                 Controls.Add(editor);
@@ -74,12 +74,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             CancelButton = cancel;
             ActiveControl = editors.Select(e => e.Value).FirstOrDefault(e => e.Enabled);
             ClientSize = new Size(right + 10, cancel.Bottom + 10);
-        }
-
-        private static void InitValue(Control editor, IEditValue e, object value)
-        {
-            if (editor is XtraEditors.BaseEdit edit) edit.InitValue(value);
-            else e.EditValue = value;
         }
 
         /// <summary>Writes the editors' values to the row; true when any was written.</summary>

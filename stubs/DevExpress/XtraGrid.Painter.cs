@@ -389,7 +389,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 case HitKind.GroupRow:
                     FocusRow(handle);
-                    ToggleGroup(GroupOf(handle));
+                    if (OnExpandButton(GroupOf(handle), p)) ToggleGroup(GroupOf(handle));
                     break;
                 case HitKind.NewItemRow:
                     if (!OptionsBehavior.Editable || table == null) break;
@@ -413,7 +413,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// </summary>
         private void CellClick(int handle, GridColumn column, Rectangle cell, Point p, bool wasFocused)
         {
-            if (!OptionsBehavior.Editable) return;
+            // A focus or click handler that reloaded the rows has moved the cell away.
+            if (!OptionsBehavior.Editable || dirty) return;
             RepositoryItem item = column.ColumnEdit;
             RepositoryItemButtonEdit buttons = item is RepositoryItemButtonEdit b && !(item is RepositoryItemPopupBase) ? b : null;
             bool readOnly = column.OptionsColumn.ReadOnly || (item?.ReadOnly ?? false);
@@ -434,10 +435,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             item.RaiseClick(sender, EventArgs.Empty);
         }
 
+        /// <summary>Whether a point of a group row is on its expand button (a click there expands or collapses it).</summary>
+        private static bool OnExpandButton(GroupRow group, Point p) => p.X < (group.Level + 1) * GroupIndent + 4;
+
         internal void MouseDoubleClick(Point p)
         {
             EnsureBuilt();
-            if (HitTest(p, out int handle, out GridColumn column, out Rectangle cell) != HitKind.Row || handle != focusedHandle) return;
+            HitKind kind = HitTest(p, out int handle, out GridColumn column, out Rectangle cell);
+            if (kind == HitKind.GroupRow && !OnExpandButton(GroupOf(handle), p)) ToggleGroup(GroupOf(handle));
+            if (kind != HitKind.Row || handle != focusedHandle) return;
             RepositoryItem item = column?.ColumnEdit;
             if (item != null && OptionsBehavior.Editable) item.RaiseDoubleClick(editor ?? Sender(item, RowOf(handle), column), EventArgs.Empty);
             DoubleClick?.Invoke(this, EventArgs.Empty);
@@ -469,11 +475,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             return sender;
         }
 
-        /// <summary>Gives a new editor its starting value without raising the item's events where the editor allows it.</summary>
-        private static void InitValue(Control editor, object value)
+        /// <summary>
+        /// Gives a new editor its starting value, without raising the item's events where the editor
+        /// allows it (a date edit shows its value only when set through EditValue).
+        /// </summary>
+        internal static void InitValue(Control editor, object value)
         {
-            if (editor is BaseEdit edit) edit.InitValue(value);
-            else if (editor is IEditValue e) e.EditValue = value;
+            if (editor is DateEdit date) date.EditValue = value;
+            else if (editor is IEditValue e) e.InitValue(value);
         }
 
         private Control ShowEditor(int handle, GridColumn column, Rectangle cell)

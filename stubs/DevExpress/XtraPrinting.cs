@@ -70,12 +70,21 @@ namespace DevExpress.XtraPrinting.Preview
             get => documentSource;
             set
             {
+                if (documentSource is XtraReport old) old.DocumentCreated -= DocumentCreated;
                 documentSource = value;
                 XtraReport report = value as XtraReport;
-                report?.CreateDocument();
-                page.Bounds = report == null ? Rectangle.Empty : new Rectangle(10, 10, (int)report.PageWidth, (int)report.DocumentHeight);
-                page.Invalidate();
+                page.Bounds = Rectangle.Empty;
+                if (report == null) return;
+                report.DocumentCreated += DocumentCreated;
+                report.CreateDocument();
             }
+        }
+
+        private void DocumentCreated(object sender, EventArgs e)
+        {
+            XtraReport report = (XtraReport)sender;
+            page.Bounds = new Rectangle(10, 10, (int)report.PageWidth, (int)report.DocumentHeight);
+            page.Invalidate();
         }
 
         private void PagePaint(object sender, PaintEventArgs e)

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
@@ -345,6 +344,9 @@ namespace DevExpress.XtraReports.UI
         internal float PageWidth { get; private set; }
         internal float DocumentHeight { get; private set; }
 
+        /// <summary>Tells the preview showing the report to take the new layout.</summary>
+        internal event EventHandler DocumentCreated;
+
         /// <summary>Lays the bands out one below the other, for the preview to draw.</summary>
         public void CreateDocument()
         {
@@ -361,6 +363,7 @@ namespace DevExpress.XtraReports.UI
                     }
             PageWidth = Margins.Left + width + Margins.Right;
             DocumentHeight = top;
+            DocumentCreated?.Invoke(this, EventArgs.Empty);
         }
 
         internal void Draw(Graphics g)

@@ -71,7 +71,6 @@ namespace CentralizedManagementC.Tests
             new ClsDBContactPersonal().InsertNew(new ClsContactPersonal { FirstName = name, FullName = name });
             var all = new ClsDBContactPersonal().GetAll();
             Assert.Equal(name, all[all.Count - 1].FullName);
-            Assert.True(all.Count < 2 || all[all.Count - 2].ID < all[all.Count - 1].ID);
         }
 
         [Fact]

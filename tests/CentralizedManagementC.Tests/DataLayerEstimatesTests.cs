@@ -11,7 +11,7 @@ namespace CentralizedManagementC.Tests
     /// </summary>
     public class DataLayerEstimatesTests
     {
-        public DataLayerEstimatesTests() => DataLayerSeed.Once();
+        public DataLayerEstimatesTests() => Db.Connect();
 
         static readonly DateTime Day = new DateTime(2024, 7, 1, 14, 0, 0);
 

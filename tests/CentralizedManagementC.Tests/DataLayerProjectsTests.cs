@@ -11,7 +11,7 @@ namespace CentralizedManagementC.Tests
     /// </summary>
     public class DataLayerProjectsTests
     {
-        public DataLayerProjectsTests() => DataLayerSeed.Once();
+        public DataLayerProjectsTests() => Db.Connect();
 
         static readonly DateTime Start = new DateTime(2024, 5, 6, 9, 15, 30);
 
@@ -49,7 +49,7 @@ namespace CentralizedManagementC.Tests
             project.ProjectUpdate = "halfway";
             db.UpdateProjectBasic(project);
             db.UpdateCreatedByID(id, owner);
-            var customer = new ClsContactWork { ID = DataLayerContactsTests.NewContact(Db.Unique("Cust")), BusinessID = 55, HireDate = Start, EndDate = Start };
+            var customer = new ClsContactWork { ID = DataLayerContactsTests.NewContact(Db.Unique("Cust")), RoleID = 1, BusinessID = 55, HireDate = Start, EndDate = Start };
             new ClsDBContactWork().InsertNew(customer);
             db.UpdateCompanyName(id, customer.ID);
             var updated = db.GetByID(id).Single();
@@ -112,7 +112,7 @@ namespace CentralizedManagementC.Tests
             db.Update(read);
             db.UpdateCreatedByID((int)id, owner);
             db.UpdateProjectID(id, 9002);
-            var customer = new ClsContactWork { ID = DataLayerContactsTests.NewContact(Db.Unique("Cust")), BusinessID = 66, HireDate = Start, EndDate = Start };
+            var customer = new ClsContactWork { ID = DataLayerContactsTests.NewContact(Db.Unique("Cust")), RoleID = 1, BusinessID = 66, HireDate = Start, EndDate = Start };
             new ClsDBContactWork().InsertNew(customer);
             db.UpdateCompanyName(id, customer.ID);
             var updated = db.GetByTaskID(id).Single();

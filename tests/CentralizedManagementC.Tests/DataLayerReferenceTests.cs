@@ -11,7 +11,7 @@ namespace CentralizedManagementC.Tests
     /// </summary>
     public class DataLayerReferenceTests
     {
-        public DataLayerReferenceTests() => DataLayerSeed.Once();
+        public DataLayerReferenceTests() => Db.Connect();
 
         static void AssertBefore<T>(System.Collections.Generic.List<T> list, Func<T, bool> first, Func<T, bool> second)
             => Assert.True(list.FindIndex(x => first(x)) < list.FindIndex(x => second(x)));

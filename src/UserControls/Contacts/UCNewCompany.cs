@@ -71,6 +71,7 @@ namespace CentralizedManagementC.UserControls.Contacts
             CBBusinessCategory.Properties.Items.Clear();
             CBState.Properties.Items.Clear();
             CBCountry.Properties.Items.Clear();
+            CBBusinesses.Properties.Items.Clear();
 
             // Each combo gets a blank first item with value 0. IsFormValid treats 0 as "no
             // category", and ClearForm selects it with EditValue = 0.
@@ -151,7 +152,11 @@ namespace CentralizedManagementC.UserControls.Contacts
                 GlobalTables.BusinessList.Clear();
                 GlobalTables.BusinessList = GlobalTables.dbBusinesses.GetAll();
 
-                StaticControls.uCContactsManage.LoadComboBoxes();
+                // The contact editor may not be open, as when this form comes from the estimator.
+                if (StaticControls.uCContactsManage != null)
+                {
+                    StaticControls.uCContactsManage.LoadComboBoxes();
+                }
                 // This closes the hosting form, so it must stay the last step after a successful
                 // save.
                 StaticControls.ActiveForm.Close();
@@ -253,6 +258,8 @@ namespace CentralizedManagementC.UserControls.Contacts
 
             FormBusinessCategories f = new FormBusinessCategories();
             f.ShowDialog();
+            // Under Mono a dialog left to the finalizer detaches from its owner there, and that throws.
+            f.Dispose();
         }
     }
 }

@@ -222,6 +222,13 @@ namespace CentralizedManagementC.UserControls.Sales
             costLine.ProjectID = openedLine.ProjectID;
             costLine.TaskID = openedLine.TaskID;
             costLine.TaskParentID = openedLine.TaskParentID;
+            // A new line opened on a saved line's task (Add Sub Task) gets a task of its own
+            // under that task, so saving does not overwrite the parent task.
+            if (openedLine.CostBreakdownID == 0 && openedLine.TaskID != 0)
+            {
+                costLine.TaskID = 0;
+                costLine.TaskParentID = openedLine.TaskID;
+            }
             costLine.TaskIDSort = openedLine.TaskIDSort;
             costLine.TaskCompletion = openedLine.TaskCompletion;
             costLine.TaskUpdate = openedLine.TaskUpdate;

@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using CentralizedManagementC.Classes;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace CentralizedManagementC.Tests
+{
+    /// <summary>
+    /// FormSettings as FormMain opens it (the user menu's "Settings"): access levels, company logos and the
+    /// registration panel, behind the licence check.
+    /// </summary>
+    public class SettingsTests
+    {
+        public SettingsTests() => Db.Connect();
+
+        static T Get<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+
+        /// <summary>
+        /// Clicks FormMain's "Settings" menu item, runs act on the FormSettings it opens, then closes it; other acts on
+        /// the other dialogs. Returns the titles (and texts) of the windows seen.
+        /// </summary>
+        static List<string> OpenSettings(Action<FormSettings> act, Func<Form, bool> other = null)
+        {
+            GlobalTables.LoadAllTableLists();
+            var main = new FormMain();
+            Exception failed = null;
+            var seen = Ui.Run(() => Get<ToolStripMenuItem>(main, "MenuItemSettings").PerformClick(), f =>
+            {
+                if (!(f is FormSettings settings)) return other != null && other(f);
+                settings.BeginInvoke((Action)(() =>
+                {
+                    try { act(settings); }
+                    catch (Exception e) { failed = e; }
+                    settings.Close();
+                }));
+                return true;
+            });
+            main.Dispose();
+            if (failed != null) throw new Exception("in FormSettings", failed);
+            return seen;
+        }
+
+        static void Show(FormSettings f, string tab) => f.TabControlSettings.SelectedTab = Get<TabPage>(f, tab);
+
+        static void Click(FormSettings f, string button) => Get<SimpleButton>(f, button).PerformClick();
+
+        [Fact]
+        public void AccessLevels_SaveWritesTheRightsTickedForAPerson()
+        {
+            string name = Db.Unique("Rights");
+            int id = DataLayerContactsTests.NewContact(name);
+            GlobalTables.dbAccess.InsertNew(new ClsContactAccessLevels { ID = id, FullName = name });
+            LoggedInUser.IsAdmin = 1;
+
+            bool panelShown = true;
+            OpenSettings(f =>
+            {
+                Show(f, "tpUpdateRegistration");
+                panelShown = Get<Panel>(f, "panelContactInfo").Visible;
+                Show(f, "tpAccessLevels");
+                var view = Get<GridView>(f, "gridViewAccessLevels");
+                int row = Enumerable.Range(0, view.RowCount).Single(r => (int)view.GetRowCellValue(r, Get<GridColumn>(f, "colId")) == id);
+                view.SetRowCellValue(row, Get<GridColumn>(f, "colCreateProjects"), true);
+                view.SetRowCellValue(row, Get<GridColumn>(f, "colIsEstimator"), true);
+                Click(f, "btnSave");
+            });
+
+            var saved = GlobalTables.dbAccess.GetByID(id).Single();
+            Assert.Equal((true, true, false), (saved.CreateProjects, saved.IsEstimator, saved.CreateContacts));
+            // Only the main administrator (IsAdmin above 1) sees the registration panel.
+            Assert.False(panelShown);
+        }
+
+        [Fact]
+        public void Logos_UploadShowChooseAsSalesHeaderAndRemove()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Db.Unique("logo") + ".png");
+            using (var bmp = new System.Drawing.Bitmap(8, 5)) bmp.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            LoggedInUser.IsAdmin = 1;
+
+            // Mono's file dialog is a form of its own: the file name is typed into it and Open clicked, as a user would.
+            Func<Form, bool> pick = dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                return true;
+            };
+            OpenSettings(f => { Show(f, "tpLOGOs"); Click(f, "BtnUpdateLOGO6"); }, pick);
+            var uploaded = GlobalTables.dbCompanyLOGOs.GetByID(6).Single();
+            Assert.Equal(File.ReadAllBytes(file), uploaded.LOGOFile);
+
+            string slot5 = null, slot6 = null;
+            int[] salesHeader = null;
+            OpenSettings(f =>
+            {
+                slot5 = Get<TextBox>(f, "TxtBxLOGO5Name").Text;
+                slot6 = Get<TextBox>(f, "TxtBxLOGO6Name").Text;
+                Show(f, "tpDocumentLOGOs");
+                Click(f, "BtnEditHeadFootSales");
+                Get<ImageComboBoxEdit>(f, "CBDocLOGONameHeaderSales").EditValue = 6;
+                Show(f, "tpLOGOs");
+                // A new image for the logo keeps the documents it heads.
+                Click(f, "BtnUpdateLOGO6");
+                salesHeader = GlobalTables.dbCompanyLOGOs.GetAll().Where(l => l.SalesHeader).Select(l => l.ID).ToArray();
+                Click(f, "BtnDeleteLOGO6");
+            }, pick);
+
+            Assert.Equal(uploaded.LOGOName, slot6);
+            Assert.NotEqual(uploaded.LOGOName, slot5);
+            Assert.Equal(new[] { 6 }, salesHeader);
+            Assert.Equal("No LOGO IMAGE", GlobalTables.dbCompanyLOGOs.GetByID(6).Single().LOGOName);
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void Registration_ShownToTheMainAdminCheckedAndRefusedByTheLicenceDatabase()
+        {
+            string name = Db.Unique("Admin");
+            int id = DataLayerContactsTests.NewContact(name);
+            GlobalTables.dbPersonal.UpdateIsAdmin(id, 2);
+            new ClsDBContactWork().InsertNew(new ClsContactWork { ID = id, Email = name + "@example.com", HireDate = DateTime.Today, EndDate = DateTime.Today });
+            LoggedInUser.IsAdmin = 2;
+            LoggedInUser.RegistrationCode = "ABCD1234EFGH5678";
+            // As FormLogin's constructor sets it: the vendor's licence server, never reachable here.
+            new ConnectionConfig().GetCentManDBAccessConnectionString();
+
+            bool panelShown = false, submitEnabled = false;
+            string email = null;
+            Exception loadFailed = null, refused = null;
+            // The form reads the licence database as it loads, with no catch: .NET then shows its unhandled-exception
+            // dialog, whose Continue opens the form; Mono would end the program instead, so this stands in for Continue.
+            ThreadExceptionEventHandler onContinue = (s, e) => loadFailed = e.Exception;
+            Application.ThreadException += onContinue;
+            List<string> seen;
+            try
+            {
+                seen = OpenSettings(f =>
+                {
+                    Show(f, "tpUpdateRegistration");
+                    panelShown = Get<Panel>(f, "panelContactInfo").Visible;
+                    Click(f, "BtnEditContact");
+                    Get<ImageComboBoxEdit>(f, "CBRegisteredFullName").EditValue = id;
+                    email = f.TextBoxWorkEmail.Text;
+                    f.TxtBxRegCode.Text = "ABCD1234EFGH567";
+                    Click(f, "BtnSubmit");
+                    f.TxtBxRegCode.Text = " ABCD1234EFGH5678 ";
+                    f.TextBoxWorkEmail.Text = " ";
+                    Click(f, "BtnSubmit");
+                    f.TextBoxWorkEmail.Text = "admin.example.com";
+                    Click(f, "BtnSubmit");
+                    f.TextBoxWorkEmail.Text = email;
+                    refused = Record.Exception(() => Click(f, "BtnSubmit"));
+                    submitEnabled = Get<SimpleButton>(f, "BtnSubmit").Enabled;
+                });
+            }
+            finally
+            {
+                Application.ThreadException -= onContinue;
+                LoggedInUser.IsAdmin = 1;
+            }
+
+            Assert.True(panelShown);
+            Assert.IsType<System.Data.SqlClient.SqlException>(loadFailed);
+            Assert.Equal(name + "@example.com", email);
+            Assert.Equal(new[] { "SETTINGS", "REGISTRATION CODE ERROR: The Registration Code is incorrect",
+                "Registration Form Error: Work Info Email is required.", "Registration Form Error: Work Info Email format is incorrect." }, seen);
+            // The update goes to the licence database, which refuses: the submit stops there, still open to retry.
+            Assert.IsType<System.Data.SqlClient.SqlException>(refused);
+            Assert.True(submitEnabled);
+        }
+    }
+}
