@@ -789,5 +789,28 @@ namespace CentralizedManagementC.Classes
             }
             return NextStatus;
         }
+
+        /// <summary>
+        /// The document manager in a maximized modal window, as the task screens open it. A 0
+        /// filter stands for all.
+        /// </summary>
+        public static void OpenDocumentManager(SenderControl sender, int projectID, long taskID, int employeeID, int customerID)
+        {
+            StaticControls.SenderUControlName = sender.ToString();
+            Views.UCDocuments ucDocuments = new Views.UCDocuments(true, LoggedInUser.ID);
+            Forms.FormDocuments formDocuments = new Forms.FormDocuments(sender.ToString())
+            {
+                WindowState = FormWindowState.Maximized
+            };
+            ucDocuments.Dock = DockStyle.Fill;
+            ucDocuments.EmptyForm();
+            ucDocuments.LoadCBPanel();
+            ucDocuments.CBProjectTitlePanel.EditValue = projectID;
+            ucDocuments.CBTaskTitlePanel.EditValue = taskID;
+            ucDocuments.CBEmployeePanel.EditValue = employeeID;
+            ucDocuments.CBCompanyPanel.EditValue = customerID;
+            formDocuments.Controls.Add(ucDocuments);
+            formDocuments.ShowDialog();
+        }
     }
 }

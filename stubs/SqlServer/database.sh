@@ -7,7 +7,7 @@ _root=$(cd "$(dirname "${BASH_SOURCE[0]}")/../.." && pwd)
 _free_port() { local p; for p in $(seq "$1" $(( $1 + 200 ))); do
   (exec 3<>"/dev/tcp/127.0.0.1/$p") 2>/dev/null || { echo "$p"; return; }; done; }
 PGBIN=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -n 1)
-DB_DIR=$(mktemp -d /tmp/cmc-db.XXXXXX)
+DB_DIR=$(mktemp -d -t cmc-db.XXXXXX)
 chown postgres "$DB_DIR"
 PG_PORT=$(_free_port 55432)
 runuser -u postgres -- "$PGBIN/initdb" -D "$DB_DIR/pg" -A trust -U postgres >/dev/null
