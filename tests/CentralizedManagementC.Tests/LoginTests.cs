@@ -247,7 +247,7 @@ namespace CentralizedManagementC.Tests
             bool mainOpened = false;
             Ui.Run(() => Click(login, "BtnLogin_Click"), f =>
             {
-                if (f is FormMain) { mainOpened = true; Left.Add(f); }
+                mainOpened |= f is FormMain;
                 return false;
             });
 
