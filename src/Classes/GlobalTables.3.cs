@@ -803,7 +803,6 @@ namespace CentralizedManagementC.Classes
                 WindowState = FormWindowState.Maximized
             };
             ucDocuments.Dock = DockStyle.Fill;
-            ucDocuments.EmptyForm();
             ucDocuments.LoadCBPanel();
             ucDocuments.CBProjectTitlePanel.EditValue = projectID;
             ucDocuments.CBTaskTitlePanel.EditValue = taskID;

@@ -119,6 +119,32 @@ namespace CentralizedManagementC.Tests
         }
 
         [Fact]
+        public void Job19_TheProjectsDocumentManagerButton_ListsWhatTheDocumentsScreenLists()
+        {
+            int me = NewEmployee(Db.Unique("Me"));
+            string name = Db.Unique("doc") + ".txt";
+            new ClsDBDocuments().InsertNew(new ClsDocuments { ContactID = me, Type = "txt", Name = name });
+            LogIn(me);
+            string[] listed = null;
+
+            using (var form = new FormMain())
+            {
+                form.Show();
+                string[] documentsScreen = Names(OpenDocuments(form));
+                form.ShowPeople();
+                StaticControls.uCContacts.PopulateContact(me);
+                ((TabControl)form.Controls.Find("TabControlContacts", true).Single()).SelectedTab = (TabPage)form.Controls.Find("TabPageProjects", true).Single();
+                Ui.Run(() => Click(StaticControls.uCProjects, "BtnDocManager"), window =>
+                {
+                    if (window is FormDocuments) listed = Names(window.Controls.OfType<UCDocuments>().Single());
+                    return false;
+                });
+                Assert.Contains(name, documentsScreen);
+                Assert.Equal(documentsScreen, listed);
+            }
+        }
+
+        [Fact]
         public void Job19_EstimatorDocumentForm_AttachesAFileToTheEstimate_ACancelledChoiceAttachesNothing()
         {
             int me = NewEmployee(Db.Unique("Estimator")), customer = NewEmployee(Db.Unique("Customer"));
