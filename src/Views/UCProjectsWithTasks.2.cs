@@ -528,6 +528,7 @@ namespace CentralizedManagementC.Views
             {
                 TxtBxProjectTitle.Visible = true;
                 TxtBxProjectTitle.ReadOnly = false;
+                TxtBxProjectTitle.Enabled = true;
 
                 CBProjectTitle.Visible = false;
                 CBProjectTitle.Enabled = false;

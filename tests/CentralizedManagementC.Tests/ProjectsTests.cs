@@ -251,7 +251,7 @@ namespace CentralizedManagementC.Tests
                 Click(uc, "BtnShowTasks");
                 var panel = StaticControls.uCProjectsWithTasks;
                 Click(panel, "BtnNewProject");
-                Find<TextBox>(panel, "TxtBxProjectTitle").Text = title;
+                Ui.Type(Find<TextBox>(panel, "TxtBxProjectTitle"), title);
                 Find<ImageComboBoxEdit>(panel, "CBProjectOwnerPanel").EditValue = me;
                 Click(panel, "BtnSaveProject");
                 var saved = new ClsDBContactProjects().GetBySubject(title).Single();

@@ -33,5 +33,22 @@ namespace CentralizedManagementC.Tests
             finally { timer.Stop(); timer.Dispose(); }
             return seen;
         }
+
+        /// <summary>
+        /// Types text as a user does: the box is given the focus (a disabled or hidden box cannot take it), then each
+        /// character goes as a key press (WM_CHAR) to the control that has the focus.
+        /// </summary>
+        public static void Type(Control box, string text)
+        {
+            box.Focus();
+            Control focused = Focused(box.FindForm());
+            if (focused == null) return;
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (char c in text)
+                wndProc.Invoke(focused, new object[] { Message.Create(focused.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) });
+        }
+
+        static Control Focused(Control control) =>
+            control.Focused ? control : control.Controls.Cast<Control>().Select(Focused).FirstOrDefault(c => c != null);
     }
 }
