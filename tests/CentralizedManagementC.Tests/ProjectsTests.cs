@@ -281,6 +281,46 @@ namespace CentralizedManagementC.Tests
             }
         }
 
+        /// <summary>The grid of the window that "Edit Project Roles" opens, or null.</summary>
+        static GridView Roles(Form window) =>
+            window.Controls.Find("UCProjectTeamMemberRoles", true).SingleOrDefault()?.Controls.OfType<GridControl>().SingleOrDefault()?.MainView as GridView;
+
+        /// <summary>Types into the grid's edit form, which opens with the cursor in its first field, and presses Update.</summary>
+        static bool TypeAndUpdate(Form editForm, string text)
+        {
+            Ui.Type(editForm.ActiveControl, text);
+            TasksTests.PressUpdate(editForm);
+            return true;
+        }
+
+        [Fact]
+        public void EditProjectRoles_AddsAndRenamesARole()
+        {
+            string role = Db.Unique("Role"), renamed = Db.Unique("Renamed");
+            var uc = OpenProjectsTab(Employee());
+            using (uc.FindForm())
+            {
+                // The role typed into the new item row's edit form is saved when the window closes.
+                Ui.Run(() => Click(uc, "BtnEditProjectRoles"), window =>
+                {
+                    GridView roles = Roles(window);
+                    if (roles != null) Ui.Run(() => { roles.AddNewRow(); Application.DoEvents(); }, edit => TypeAndUpdate(edit, role));
+                    return false;
+                });
+                int id = GlobalTables.dbProjectTeamMemberRoles.GetAll().Single(r => r.ProjectRole == role).ID;
+
+                // Its row opened in the edit form (as a double-click does) takes the name typed over the old one.
+                Ui.Run(() => Click(uc, "BtnEditProjectRoles"), window =>
+                {
+                    GridView roles = Roles(window);
+                    Enumerable.Range(0, roles.RowCount).First(h => { roles.FocusedRowHandle = h; return (int)roles.GetFocusedDataRow()["ID"] == id; });
+                    Ui.Run(roles.ShowEditForm, edit => TypeAndUpdate(edit, renamed));
+                    return false;
+                });
+                Assert.Equal(renamed, GlobalTables.dbProjectTeamMemberRoles.GetAll().Single(r => r.ID == id).ProjectRole);
+            }
+        }
+
         [Fact]
         public void Delete_OnlyOwnerCreatorOrAdmin()
         {
