@@ -536,7 +536,7 @@ namespace CentralizedManagementC.Views
             GlobalTables.GetTaskInfoFromEstimateCostBreakdownDataTableRow(gridViewCostBreakdown.GetFocusedDataRow());
 
             splitContainerControlProjDoc.Collapsed = false;
-            UCNewDocEstimator uc = new UCNewDocEstimator(GlobalTables.EstimateCostBreakdownInfo.TaskWONumber);
+            UCNewDocEstimator uc = new UCNewDocEstimator(GlobalTables.TaskInfo.WONumber);
             StaticControls.OpenForm("UCStartEstimate", uc, "Document Types");
         }
     }

@@ -23,7 +23,7 @@ namespace CentralizedManagementC.Tests
         public DocumentsTests() => Db.Connect();
 
         /// <summary>A new file with this text, in a folder of its own (so opening it writes another copy).</summary>
-        static string NewFile(string text)
+        internal static string NewFile(string text)
         {
             string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Db.Unique("files"))).FullName;
             string path = Path.Combine(folder, Db.Unique("doc") + ".txt");
@@ -32,7 +32,7 @@ namespace CentralizedManagementC.Tests
         }
 
         /// <summary>Gives the file dialog this path and presses Open.</summary>
-        static bool ChooseFile(Form dialog, string path)
+        internal static bool ChooseFile(Form dialog, string path)
         {
             if (dialog.Text != "SELECT FILE") return false;
             dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.Text != "All File").Text = path;

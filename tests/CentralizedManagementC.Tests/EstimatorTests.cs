@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using CentralizedManagementC.Classes;
 using CentralizedManagementC.Forms;
 using CentralizedManagementC.Reports;
+using CentralizedManagementC.UserControls.Documents;
 using CentralizedManagementC.UserControls.Sales;
 using CentralizedManagementC.UserControls.Sales.Cost_Types;
 using CentralizedManagementC.Views;
@@ -345,6 +346,47 @@ namespace CentralizedManagementC.Tests
                 Assert.Equal(install, tasks.Single(t => t.Subject == "Install part").ParentID);
                 Assert.Equal(3, Lines(project).Count);
             }
+        }
+
+        [Fact]
+        public void ADocumentCreatedFromACostLine_IsStoredAgainstThatLine()
+        {
+            var s = new Setup();
+            string title = Db.Unique("Estimate");
+            var attached = new List<(string, string)>();
+            using (var form = new FormMain())
+            {
+                UCStartEstimate estimate = OpenEstimator(form);
+                NewEstimate(estimate, s, title);
+                // Saved line by line, so that each line has a work order of its own.
+                NewCost(estimate, "Install", s, "3");
+                TasksTests.Click(estimate, "BtnSaveProject");
+                TasksTests.Click(estimate, "BtnEditEstimate");
+                NewCost(estimate, "Fit", s, "1");
+                TasksTests.Click(estimate, "BtnSaveProject");
+
+                // Each line's document button, then a file attached in the window it opens.
+                TasksTests.Click(estimate, "BtnEditEstimate");
+                GridView grid = Get<GridView>(estimate, "gridViewCostBreakdown");
+                foreach (string subject in new[] { "Install", "Fit" })
+                {
+                    FocusRow(grid, "TaskSubject", subject);
+                    string file = DocumentsTests.NewFile(subject);
+                    attached.Add((subject, System.IO.Path.GetFileName(file)));
+                    Ui.Run(() => TasksTests.Call(estimate, "BtnCreateDoc_Click", null, EventArgs.Empty), f =>
+                    {
+                        var document = f.Controls.OfType<UCNewDocEstimator>().SingleOrDefault();
+                        if (document == null) return false;
+                        Ui.Run(() => TasksTests.Click(document, "BtnAttachDocument"), d => DocumentsTests.ChooseFile(d, file));
+                        return true;
+                    });
+                }
+                TasksTests.Click(estimate, "BtnSaveProject");
+            }
+            int project = GlobalTables.dbProject.GetBySubject(title).Single().ID;
+            var tasks = GlobalTables.dbTask.GetAll().Where(t => t.ProjectID == project).ToDictionary(t => t.ID, t => t.Subject);
+            Assert.Equal(attached, new ClsDBDocuments().GetAll().Where(d => d.ProjectID == project).OrderBy(d => d.ID)
+                .Select(d => (tasks[d.TaskID], d.Name)));
         }
 
         [Fact]
