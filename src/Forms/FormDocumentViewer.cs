@@ -63,7 +63,7 @@ namespace CentralizedManagementC.Forms
 
         /// <summary>
         /// Shows a project's order from the cached ProjectList and TaskList: the project's details,
-        /// then one line per task of the project.
+        /// then one line per task of the project with its estimated cost, and their total.
         /// </summary>
         public void LoadProjectOrder(int ProjectID)
         {
@@ -92,6 +92,7 @@ namespace CentralizedManagementC.Forms
             y = AddLine(detail, y, "Description", projectInfo.Description, 75F);
 
             y = AddTitle(detail, y, "TASKS");
+            double total = 0;
             for (int i = 0; i < GlobalTables.TaskList.Count; i++)
             {
                 if (GlobalTables.TaskList[i].ProjectID == ProjectID)
@@ -99,9 +100,12 @@ namespace CentralizedManagementC.Forms
                     ClsContactTasks taskInfo = GlobalTables.TaskList[i];
                     y = AddLine(detail, y, taskInfo.WONumber, taskInfo.Subject + "   " + taskInfo.StartDate.ToShortDateString()
                         + " - " + taskInfo.DueDate.ToShortDateString() + "   " + GetStatusDescription(taskInfo.TaskStatus)
-                        + "   " + taskInfo.Completion + " %", 25F);
+                        + "   " + taskInfo.Completion + " %"
+                        + "   " + String.Format(System.Globalization.CultureInfo.CreateSpecificCulture("en-US"), "{0:C}", taskInfo.EstimatedCost), 25F);
+                    total += taskInfo.EstimatedCost;
                 }
             }
+            y = AddLine(detail, y, "Estimated Total", String.Format(System.Globalization.CultureInfo.CreateSpecificCulture("en-US"), "{0:C}", total), 25F);
             detail.HeightF = y;
             projectOrder.Bands.AddRange(new Band[] { detail });
             ShowReport(projectOrder);
@@ -164,7 +168,8 @@ namespace CentralizedManagementC.Forms
 
         private string GetStatusDescription(int StatusID)
         {
-            string description = string.Empty;
+            // Status 0 is no row of the status table; the screens show it as "Not Started".
+            string description = StatusID == (int)TaskProjectStatus.NotStarted ? "Not Started" : string.Empty;
             for (int i = 0; i < GlobalTables.Project_Task_StatusList.Count; i++)
             {
                 if (GlobalTables.Project_Task_StatusList[i].TaskStatusID == StatusID)

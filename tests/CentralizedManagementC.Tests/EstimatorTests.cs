@@ -233,11 +233,11 @@ namespace CentralizedManagementC.Tests
                 ProjectNumber = number, Subject = number, ResourceID = me, CreatedByID = me, StartDate = DateTime.Today, DueDate = DateTime.Today.AddDays(9)
             });
             int project = new ClsDBContactProjects().GetByProjectNumber(number).Single().ID;
-            // A task of its own, on the Tasks tab, and one of the project.
-            foreach (var (projectId, subject) in new[] { (0, "Paint the hall"), (project, "Sand the floor") })
+            // A task of its own, on the Tasks tab, and two of the project.
+            foreach (var (projectId, subject, cost) in new[] { (0, "Paint the hall", 0.0), (project, "Sand the floor", 120.5), (project, "Oil the floor", 80.0) })
                 new ClsDBContactTasks().InsertNew(new ClsContactTasks
                 {
-                    ProjectID = projectId, WONumber = wo + projectId, Subject = subject, MainTask = "", Description = "two coats", TaskOwnerID = me, ResourceID = me,
+                    ProjectID = projectId, WONumber = wo + subject.Split(' ')[0], Subject = subject, MainTask = "", Description = "two coats", TaskOwnerID = me, ResourceID = me, EstimatedCost = cost,
                     StartDate = DateTime.Today, DueDate = DateTime.Today.AddDays(2), QueryStartDate = DateTime.Today, QueryEndDate = DateTime.Today.AddDays(2), IDSort = 10
                 });
             new ClsDBContactAssignments().InsertNew(me, me, "Owner");
@@ -248,7 +248,7 @@ namespace CentralizedManagementC.Tests
             {
                 UCTasks tasks = TasksTests.OpenTasksTab(form, me);
                 List<string> workOrder = Texts(Preview(() => TasksTests.RunCommand(tasks, "Paint the hall", 5)));
-                Assert.Contains("WORK ORDER  " + wo + 0, workOrder);
+                Assert.Contains("WORK ORDER  " + wo + "Paint", workOrder);
                 Assert.Equal(("Paint the hall", "two coats"), (workOrder[workOrder.IndexOf("Task") + 1], workOrder[workOrder.IndexOf("Description") + 1]));
 
                 var tabs = (UCTabControlContacts)form.Controls.Find("ucTabControlContacts", true)[0];
@@ -260,7 +260,11 @@ namespace CentralizedManagementC.Tests
                 List<string> projectOrder = Texts(Preview(() => TasksTests.Click(StaticControls.uCProjectsWithTasks, "BtnPrintViewProjectWO")));
                 Assert.Contains("PROJECT ORDER  " + number, projectOrder);
                 Assert.Equal(number, projectOrder[projectOrder.IndexOf("Project") + 1]);
-                Assert.StartsWith("Sand the floor", projectOrder[projectOrder.IndexOf(wo + project) + 1]);
+                Assert.StartsWith("Sand the floor", projectOrder[projectOrder.IndexOf(wo + "Sand") + 1]);
+                // Each task with its estimated cost, and their total; status 0 is "Not Started", as the screens show it.
+                Assert.EndsWith("$120.50", projectOrder[projectOrder.IndexOf(wo + "Sand") + 1]);
+                Assert.Equal("$200.50", projectOrder[projectOrder.IndexOf("Estimated Total") + 1]);
+                Assert.Equal("Not Started", projectOrder[projectOrder.IndexOf("Status") + 1]);
             }
         }
 
