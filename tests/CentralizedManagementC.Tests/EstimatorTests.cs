@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using CentralizedManagementC.Classes;
 using CentralizedManagementC.Forms;
 using CentralizedManagementC.Reports;
+using CentralizedManagementC.UserControls.Documents;
 using CentralizedManagementC.UserControls.Sales;
 using CentralizedManagementC.UserControls.Sales.Cost_Types;
 using CentralizedManagementC.Views;
@@ -232,11 +233,11 @@ namespace CentralizedManagementC.Tests
                 ProjectNumber = number, Subject = number, ResourceID = me, CreatedByID = me, StartDate = DateTime.Today, DueDate = DateTime.Today.AddDays(9)
             });
             int project = new ClsDBContactProjects().GetByProjectNumber(number).Single().ID;
-            // A task of its own, on the Tasks tab, and one of the project.
-            foreach (var (projectId, subject) in new[] { (0, "Paint the hall"), (project, "Sand the floor") })
+            // A task of its own, on the Tasks tab, and two of the project.
+            foreach (var (projectId, subject, cost) in new[] { (0, "Paint the hall", 0.0), (project, "Sand the floor", 120.5), (project, "Oil the floor", 80.0) })
                 new ClsDBContactTasks().InsertNew(new ClsContactTasks
                 {
-                    ProjectID = projectId, WONumber = wo + projectId, Subject = subject, MainTask = "", Description = "two coats", TaskOwnerID = me, ResourceID = me,
+                    ProjectID = projectId, WONumber = wo + subject.Split(' ')[0], Subject = subject, MainTask = "", Description = "two coats", TaskOwnerID = me, ResourceID = me, EstimatedCost = cost,
                     StartDate = DateTime.Today, DueDate = DateTime.Today.AddDays(2), QueryStartDate = DateTime.Today, QueryEndDate = DateTime.Today.AddDays(2), IDSort = 10
                 });
             new ClsDBContactAssignments().InsertNew(me, me, "Owner");
@@ -247,7 +248,7 @@ namespace CentralizedManagementC.Tests
             {
                 UCTasks tasks = TasksTests.OpenTasksTab(form, me);
                 List<string> workOrder = Texts(Preview(() => TasksTests.RunCommand(tasks, "Paint the hall", 5)));
-                Assert.Contains("WORK ORDER  " + wo + 0, workOrder);
+                Assert.Contains("WORK ORDER  " + wo + "Paint", workOrder);
                 Assert.Equal(("Paint the hall", "two coats"), (workOrder[workOrder.IndexOf("Task") + 1], workOrder[workOrder.IndexOf("Description") + 1]));
 
                 var tabs = (UCTabControlContacts)form.Controls.Find("ucTabControlContacts", true)[0];
@@ -259,7 +260,11 @@ namespace CentralizedManagementC.Tests
                 List<string> projectOrder = Texts(Preview(() => TasksTests.Click(StaticControls.uCProjectsWithTasks, "BtnPrintViewProjectWO")));
                 Assert.Contains("PROJECT ORDER  " + number, projectOrder);
                 Assert.Equal(number, projectOrder[projectOrder.IndexOf("Project") + 1]);
-                Assert.StartsWith("Sand the floor", projectOrder[projectOrder.IndexOf(wo + project) + 1]);
+                Assert.StartsWith("Sand the floor", projectOrder[projectOrder.IndexOf(wo + "Sand") + 1]);
+                // Each task with its estimated cost, and their total; status 0 is "Not Started", as the screens show it.
+                Assert.EndsWith("$120.50", projectOrder[projectOrder.IndexOf(wo + "Sand") + 1]);
+                Assert.Equal("$200.50", projectOrder[projectOrder.IndexOf("Estimated Total") + 1]);
+                Assert.Equal("Not Started", projectOrder[projectOrder.IndexOf("Status") + 1]);
             }
         }
 
@@ -345,6 +350,47 @@ namespace CentralizedManagementC.Tests
                 Assert.Equal(install, tasks.Single(t => t.Subject == "Install part").ParentID);
                 Assert.Equal(3, Lines(project).Count);
             }
+        }
+
+        [Fact]
+        public void ADocumentCreatedFromACostLine_IsStoredAgainstThatLine()
+        {
+            var s = new Setup();
+            string title = Db.Unique("Estimate");
+            var attached = new List<(string, string)>();
+            using (var form = new FormMain())
+            {
+                UCStartEstimate estimate = OpenEstimator(form);
+                NewEstimate(estimate, s, title);
+                // Saved line by line, so that each line has a work order of its own.
+                NewCost(estimate, "Install", s, "3");
+                TasksTests.Click(estimate, "BtnSaveProject");
+                TasksTests.Click(estimate, "BtnEditEstimate");
+                NewCost(estimate, "Fit", s, "1");
+                TasksTests.Click(estimate, "BtnSaveProject");
+
+                // Each line's document button, then a file attached in the window it opens.
+                TasksTests.Click(estimate, "BtnEditEstimate");
+                GridView grid = Get<GridView>(estimate, "gridViewCostBreakdown");
+                foreach (string subject in new[] { "Install", "Fit" })
+                {
+                    FocusRow(grid, "TaskSubject", subject);
+                    string file = DocumentsTests.NewFile(subject);
+                    attached.Add((subject, System.IO.Path.GetFileName(file)));
+                    Ui.Run(() => TasksTests.Call(estimate, "BtnCreateDoc_Click", null, EventArgs.Empty), f =>
+                    {
+                        var document = f.Controls.OfType<UCNewDocEstimator>().SingleOrDefault();
+                        if (document == null) return false;
+                        Ui.Run(() => TasksTests.Click(document, "BtnAttachDocument"), d => DocumentsTests.ChooseFile(d, file));
+                        return true;
+                    });
+                }
+                TasksTests.Click(estimate, "BtnSaveProject");
+            }
+            int project = GlobalTables.dbProject.GetBySubject(title).Single().ID;
+            var tasks = GlobalTables.dbTask.GetAll().Where(t => t.ProjectID == project).ToDictionary(t => t.ID, t => t.Subject);
+            Assert.Equal(attached, new ClsDBDocuments().GetAll().Where(d => d.ProjectID == project).OrderBy(d => d.ID)
+                .Select(d => (tasks[d.TaskID], d.Name)));
         }
 
         [Fact]
