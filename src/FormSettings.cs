@@ -224,7 +224,14 @@ namespace CentralizedManagementC
             {
                 panelContactInfo.Visible = true;
 
-                LoadRegistrationForm();
+                try
+                {
+                    LoadRegistrationForm();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
             else
             {
@@ -577,7 +584,14 @@ namespace CentralizedManagementC
                 // has the same null rule as in LoadChangedRegistrationForm.
                 GlobalTables.GetRegisteredCompanyInfoFromContactID((int)CBRegisteredFullName.EditValue);
 
-                GlobalTables.UpdateCompanyRegistration(GlobalTables.RegisteredCompanyInfo);
+                try
+                {
+                    GlobalTables.UpdateCompanyRegistration(GlobalTables.RegisteredCompanyInfo);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
 
                 // Marks the person in GlobalTables.PersonalInfo as IsAdmin 2. That is the value
                 // LoadComboBoxes filters on and the level that unlocks the registration panel. The

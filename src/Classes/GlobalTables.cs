@@ -1126,9 +1126,9 @@ namespace CentralizedManagementC.Classes
                 // not kept locked.
                 image = Image.FromStream(new MemoryStream(imageBytes));
 
-                // The file name is the text after the last backslash. The type is the text after
-                // the last dot. A name with no dot gives the whole name as the type.
-                string[] parts = FilePath.Split(new char[] { '\\' });
+                // The file name is the text after the last backslash (slash under Mono). The type is
+                // the text after the last dot. A name with no dot gives the whole name as the type.
+                string[] parts = FilePath.Split(new char[] { '\\', '/' });
                 int length = parts.Count();
                 string FileName = parts[length - 1];
 

@@ -328,7 +328,14 @@ namespace CentralizedManagementC.Forms
 
                 //MARK REGISTRATION AS USED
                 GlobalTables.GetRegisteredCompanyInfoFromContactID(GlobalTables.PersonalInfo.ID);
-                GlobalTables.UpdateCompanyRegistration(GlobalTables.RegisteredCompanyInfo);
+                try
+                {
+                    GlobalTables.UpdateCompanyRegistration(GlobalTables.RegisteredCompanyInfo);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
 
                 Hide();
                 Close();

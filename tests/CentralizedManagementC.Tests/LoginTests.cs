@@ -172,7 +172,6 @@ namespace CentralizedManagementC.Tests
                 Get<ImageComboBoxEdit>(form, "CBState").SelectedIndex = 1;
                 Get<ImageComboBoxEdit>(form, "CBCountry").SelectedIndex = 1;
                 refused = Record.Exception(() => Click(form, "BtnSubmit_Click"));
-                form.Close();
             }, CloseLogin);
             DisposeLeft();
             AppDomain.CurrentDomain.SetData("out", refused?.GetType().Name + "\n" + string.Join("\n", seen));
@@ -185,8 +184,10 @@ namespace CentralizedManagementC.Tests
             string config = InProgramConfig(Register, userId + "|" + code, out string output);
             string[] seen = output.Split('\n');
 
-            // Marking the registration as used goes to the licence database, which is not reachable.
-            Assert.Equal("SqlException", seen[0]);
+            // Marking the registration as used goes to the licence database, which is not reachable: its refusal shows
+            // as a message, and the form goes on to close.
+            Assert.Equal("", seen[0]);
+            Assert.Single(seen, s => s.StartsWith(": "));
             Assert.Contains($"connectionString=\"{code}\"", config);
             // Closing returns to a new login screen, which checks the access code again.
             Assert.Equal(new[] { "NORDAZO CENTRALIZED MANAGEMENT", InvalidCode }, seen.Skip(seen.Length - 2));

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using CentralizedManagementC.Classes;
 using DevExpress.XtraEditors;
@@ -53,6 +52,18 @@ namespace CentralizedManagementC.Tests
 
         static void Click(FormSettings f, string button) => Get<SimpleButton>(f, button).PerformClick();
 
+        /// <summary>
+        /// Mono's file dialog is a form of its own: the file name is typed into it and Open clicked, as a user would.
+        /// Other dialogs are left to close.
+        /// </summary>
+        static Func<Form, bool> Pick(string file) => dialog =>
+        {
+            if (dialog.Text != "SELECT FILE") return false;
+            dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+            dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+            return true;
+        };
+
         [Fact]
         public void AccessLevels_SaveWritesTheRightsTickedForAPerson()
         {
@@ -87,13 +98,7 @@ namespace CentralizedManagementC.Tests
             using (var bmp = new System.Drawing.Bitmap(8, 5)) bmp.Save(file, System.Drawing.Imaging.ImageFormat.Png);
             LoggedInUser.IsAdmin = 1;
 
-            // Mono's file dialog is a form of its own: the file name is typed into it and Open clicked, as a user would.
-            Func<Form, bool> pick = dialog =>
-            {
-                dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
-                return true;
-            };
+            Func<Form, bool> pick = Pick(file);
             OpenSettings(f => { Show(f, "tpLOGOs"); Click(f, "BtnUpdateLOGO6"); }, pick);
             var uploaded = GlobalTables.dbCompanyLOGOs.GetByID(6).Single();
             Assert.Equal(File.ReadAllBytes(file), uploaded.LOGOFile);
@@ -122,24 +127,22 @@ namespace CentralizedManagementC.Tests
         }
 
         [Fact]
-        public void Registration_ShownToTheMainAdminCheckedAndRefusedByTheLicenceDatabase()
+        public void MainAdmin_SeesTheLicenceDatabaseRefuseTheRegistration_AndStillSavesAccessLevelsAndALogo()
         {
             string name = Db.Unique("Admin");
             int id = DataLayerContactsTests.NewContact(name);
             GlobalTables.dbPersonal.UpdateIsAdmin(id, 2);
             new ClsDBContactWork().InsertNew(new ClsContactWork { ID = id, Email = name + "@example.com", HireDate = DateTime.Today, EndDate = DateTime.Today });
+            GlobalTables.dbAccess.InsertNew(new ClsContactAccessLevels { ID = id, FullName = name });
+            string file = Path.Combine(Path.GetTempPath(), Db.Unique("logo") + ".png");
+            using (var bmp = new System.Drawing.Bitmap(5, 8)) bmp.Save(file, System.Drawing.Imaging.ImageFormat.Png);
             LoggedInUser.IsAdmin = 2;
             LoggedInUser.RegistrationCode = "ABCD1234EFGH5678";
             // As FormLogin's constructor sets it: the vendor's licence server, never reachable here.
             new ConnectionConfig().GetCentManDBAccessConnectionString();
 
-            bool panelShown = false, submitEnabled = false;
-            string email = null;
-            Exception loadFailed = null, refused = null;
-            // The form reads the licence database as it loads, with no catch: .NET then shows its unhandled-exception
-            // dialog, whose Continue opens the form; Mono would end the program instead, so this stands in for Continue.
-            ThreadExceptionEventHandler onContinue = (s, e) => loadFailed = e.Exception;
-            Application.ThreadException += onContinue;
+            bool panelShown = false, submitEnabled = true;
+            string regCode = null, email = null;
             List<string> seen;
             try
             {
@@ -147,6 +150,15 @@ namespace CentralizedManagementC.Tests
                 {
                     Show(f, "tpUpdateRegistration");
                     panelShown = Get<Panel>(f, "panelContactInfo").Visible;
+                    regCode = f.TxtBxRegCode.Text;
+                    Show(f, "tpAccessLevels");
+                    var view = Get<GridView>(f, "gridViewAccessLevels");
+                    int row = Enumerable.Range(0, view.RowCount).Single(r => (int)view.GetRowCellValue(r, Get<GridColumn>(f, "colId")) == id);
+                    view.SetRowCellValue(row, Get<GridColumn>(f, "colCreateProjects"), true);
+                    Click(f, "btnSave");
+                    Show(f, "tpLOGOs");
+                    Click(f, "BtnUpdateLOGO5");
+                    Show(f, "tpUpdateRegistration");
                     Click(f, "BtnEditContact");
                     Get<ImageComboBoxEdit>(f, "CBRegisteredFullName").EditValue = id;
                     email = f.TextBoxWorkEmail.Text;
@@ -158,24 +170,28 @@ namespace CentralizedManagementC.Tests
                     f.TextBoxWorkEmail.Text = "admin.example.com";
                     Click(f, "BtnSubmit");
                     f.TextBoxWorkEmail.Text = email;
-                    refused = Record.Exception(() => Click(f, "BtnSubmit"));
+                    Click(f, "BtnSubmit");
                     submitEnabled = Get<SimpleButton>(f, "BtnSubmit").Enabled;
-                });
+                }, Pick(file));
             }
-            finally
-            {
-                Application.ThreadException -= onContinue;
-                LoggedInUser.IsAdmin = 1;
-            }
+            finally { LoggedInUser.IsAdmin = 1; }
 
+            // The licence database refuses the registration as the form loads and again on submit: both show as a
+            // message (its first line: the connection error), the panel stays unfilled, and the rest of Settings works.
+            string refusal = seen.ElementAtOrDefault(1)?.Split('\n')[0] ?? "";
+            Assert.StartsWith(": ", refusal);
+            Assert.Equal(new[] { "SETTINGS", refusal, "SELECT FILE", "REGISTRATION CODE ERROR: The Registration Code is incorrect",
+                "Registration Form Error: Work Info Email is required.", "Registration Form Error: Work Info Email format is incorrect.", refusal },
+                seen.Select(s => s.Split('\n')[0]));
             Assert.True(panelShown);
-            Assert.IsType<System.Data.SqlClient.SqlException>(loadFailed);
+            Assert.Equal("", regCode);
             Assert.Equal(name + "@example.com", email);
-            Assert.Equal(new[] { "SETTINGS", "REGISTRATION CODE ERROR: The Registration Code is incorrect",
-                "Registration Form Error: Work Info Email is required.", "Registration Form Error: Work Info Email format is incorrect." }, seen);
-            // The update goes to the licence database, which refuses: the submit stops there, still open to retry.
-            Assert.IsType<System.Data.SqlClient.SqlException>(refused);
-            Assert.True(submitEnabled);
+            Assert.False(submitEnabled);
+            Assert.True(GlobalTables.dbAccess.GetByID(id).Single().CreateProjects);
+            var logo = GlobalTables.dbCompanyLOGOs.GetByID(5).Single();
+            Assert.Equal(Path.GetFileName(file), logo.LOGOName);
+            Assert.Equal(File.ReadAllBytes(file), logo.LOGOFile);
+            File.Delete(file);
         }
     }
 }
