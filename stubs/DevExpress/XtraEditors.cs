@@ -162,7 +162,9 @@ namespace DevExpress.XtraEditors
     /// Two panels side by side (Horizontal) or stacked, with a splitter between. SplitterPosition is the
     /// size of the fixed panel (Panel1, or Panel2 when FixedPanel is Panel2). Collapsed hides the
     /// CollapsePanel; every change of it raises SplitGroupPanelCollapsed. A click on the splitter toggles
-    /// Collapsed; dragging it moves it unless IsSplitterFixed.
+    /// Collapsed; dragging it moves it unless IsSplitterFixed. The panels are
+    /// laid out as soon as the size, the splitter or the collapse state changes, even while the designer
+    /// has layout suspended, so that their anchored children measure from the panels' designed sizes.
     /// </summary>
     public class SplitContainerControl : Control, ISupportInitialize
     {
@@ -193,13 +195,13 @@ namespace DevExpress.XtraEditors
         public bool Horizontal
         {
             get => horizontal;
-            set { horizontal = value; PerformLayout(); Invalidate(); }
+            set { horizontal = value; LayoutPanels(); Invalidate(); }
         }
 
         public int SplitterPosition
         {
             get => splitterPosition;
-            set { splitterPosition = value; PerformLayout(); Invalidate(); }
+            set { splitterPosition = value; LayoutPanels(); Invalidate(); }
         }
 
         public bool Collapsed
@@ -209,7 +211,7 @@ namespace DevExpress.XtraEditors
             {
                 if (collapsed == value) return;
                 collapsed = value;
-                PerformLayout();
+                LayoutPanels();
                 Invalidate();
                 SplitGroupPanelCollapsed?.Invoke(this, new SplitGroupPanelCollapsedEventArgs());
             }
@@ -231,9 +233,14 @@ namespace DevExpress.XtraEditors
         private Rectangle SplitterBounds =>
             horizontal ? new Rectangle(Panel1Size, 0, SplitterSize, Height) : new Rectangle(0, Panel1Size, Width, SplitterSize);
 
-        protected override void OnLayout(LayoutEventArgs levent)
+        protected override void OnSizeChanged(EventArgs e)
         {
-            base.OnLayout(levent);
+            LayoutPanels();
+            base.OnSizeChanged(e);
+        }
+
+        private void LayoutPanels()
+        {
             int p1 = Panel1Size, p2 = Math.Max(0, Total - p1 - SplitterSize);
             if (horizontal)
             {

@@ -193,6 +193,9 @@ namespace CentralizedManagementC.Tests
             var uc = OpenProjectsTab(me);
             using (uc.FindForm())
             {
+                // New lies inside the project grid's panel, where a mouse reaches it.
+                var add = Find<SimpleButton>(uc, "BtnNewProject");
+                Assert.True(add.Parent.ClientRectangle.Contains(add.Bounds));
                 Ui.Run(() => Click(uc, "BtnNewProject"), form =>
                 {
                     var edit = form.Controls.OfType<UCProjectsEditForm>().Single();

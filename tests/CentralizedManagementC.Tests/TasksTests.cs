@@ -151,6 +151,12 @@ namespace CentralizedManagementC.Tests
             using (var form = new FormMain())
             {
                 UCTasks tasks = OpenTasksTab(form, me);
+                // New, Update All and Collapse/Expand lie inside the grid's panel, where a mouse reaches them.
+                foreach (string name in new[] { "BtnNewTask", "BtnUpdateAllTasks", "BtnExpandCollapseGroups" })
+                {
+                    Control button = tasks.Controls.Find(name, true).Single();
+                    Assert.True(button.Parent.ClientRectangle.Contains(button.Bounds), name);
+                }
                 var seen = Ui.Run(() => Click(tasks, "BtnNewTask"), editForm => SaveEditForm(editForm, subject, me));
                 Assert.Equal(new[] { "TASK EDIT FORM" }, seen);
                 ClsContactTasks saved = clsDB.GetBySubject(subject).Single();
