@@ -160,11 +160,12 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// Two panels side by side (Horizontal) or stacked, with a splitter between. SplitterPosition is the
-    /// size of the fixed panel (Panel1, or Panel2 when FixedPanel is Panel2). Collapsed hides the
-    /// CollapsePanel; every change of it raises SplitGroupPanelCollapsed. A click on the splitter toggles
-    /// Collapsed; dragging it moves it unless IsSplitterFixed. The panels are
-    /// laid out as soon as the size, the splitter or the collapse state changes, even while the designer
-    /// has layout suspended, so that their anchored children measure from the panels' designed sizes.
+    /// size of the fixed panel (Panel1, or Panel2 when FixedPanel is Panel2), kept within the panels'
+    /// MinSize (Panel1's first where both cannot fit). Collapsed hides the CollapsePanel; every change of
+    /// it raises SplitGroupPanelCollapsed. A click on the splitter toggles Collapsed; dragging it moves it
+    /// unless IsSplitterFixed. The panels are laid out as soon as the size, the splitter or the collapse
+    /// state changes, even while the designer has layout suspended, so that their anchored children
+    /// measure from the panels' designed sizes.
     /// </summary>
     public class SplitContainerControl : Control, ISupportInitialize
     {
@@ -225,6 +226,7 @@ namespace DevExpress.XtraEditors
             get
             {
                 int size = FixedPanel == SplitFixedPanel.Panel2 ? Total - SplitterSize - splitterPosition : splitterPosition;
+                size = Math.Max(Panel1.MinSize, Math.Min(size, Total - SplitterSize - Panel2.MinSize));
                 if (collapsed) size = CollapsePanel == SplitCollapsePanel.Panel2 ? Total - SplitterSize : 0;
                 return Math.Max(0, Math.Min(size, Total - SplitterSize));
             }

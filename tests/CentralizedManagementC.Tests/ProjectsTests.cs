@@ -313,8 +313,7 @@ namespace CentralizedManagementC.Tests
             {
                 Focus(uc, project);
                 Click(uc, "BtnGanttView");
-                // The project panel above the chart is folded away, as a click on the splitter does.
-                StaticControls.uCProjectsWithTasks.splitContainerControl1.Collapsed = true;
+                // The chart opens below the project panel, at least as tall as its pane's designed minimum allows.
                 Panel chart = Find<Panel>(StaticControls.uCProjectGanttView, "panelGantt");
                 Assert.True(chart.Visible);
                 using (var image = new Bitmap(chart.Width, chart.Height))
