@@ -193,6 +193,9 @@ namespace CentralizedManagementC.Tests
             var uc = OpenProjectsTab(me);
             using (uc.FindForm())
             {
+                // New lies inside the project grid's panel, where a mouse reaches it.
+                var add = Find<SimpleButton>(uc, "BtnNewProject");
+                Assert.True(add.Parent.ClientRectangle.Contains(add.Bounds));
                 Ui.Run(() => Click(uc, "BtnNewProject"), form =>
                 {
                     var edit = form.Controls.OfType<UCProjectsEditForm>().Single();
@@ -350,8 +353,7 @@ namespace CentralizedManagementC.Tests
             {
                 Focus(uc, project);
                 Click(uc, "BtnGanttView");
-                // The project panel above the chart is folded away, as a click on the splitter does.
-                StaticControls.uCProjectsWithTasks.splitContainerControl1.Collapsed = true;
+                // The chart opens below the project panel, at least as tall as its pane's designed minimum allows.
                 Panel chart = Find<Panel>(StaticControls.uCProjectGanttView, "panelGantt");
                 Assert.True(chart.Visible);
                 using (var image = new Bitmap(chart.Width, chart.Height))
