@@ -223,6 +223,11 @@ namespace CentralizedManagementC
 
         private void ClearForm()
         {
+            // Under Mono the bound list selects its first contact again, and loads it, when the
+            // selection is cleared away from it; cleared again it stays clear. Both run before the
+            // form is emptied.
+            ListBoxContacts.ClearSelected();
+            ListBoxContacts.ClearSelected();
             ContactID = 0;
             imageBytes = null;
             GlobalTables.PersonalInfoClear();
@@ -252,7 +257,6 @@ namespace CentralizedManagementC
             {
                 CheckedListViewers.SetItemChecked(i, ((ClsContactPersonal)CheckedListViewers.Items[i]).ID == LoggedInUser.ID);
             }
-            ListBoxContacts.ClearSelected();
         }
 
         private bool IsFormValid()

@@ -72,8 +72,9 @@ namespace CentralizedManagementC.Tests
         [Fact]
         public void Job8_ContactEditor_CreatesEditsAndDeletesAContact()
         {
-            string name = Db.Unique("Me"), first = Db.Unique("New");
+            string name = Db.Unique("Me"), first = Db.Unique("New"), other = Db.Unique("Other");
             int me = NewContact(name, "EE");
+            NewContact(other, "CL", me);
             LogIn(me);
             LoggedInUser.CreateContacts = true;
             int role = GlobalTables.RolesList.First(r => r.RoleCode == "CL").RoleID;
@@ -86,6 +87,9 @@ namespace CentralizedManagementC.Tests
                 Ui.Run(() => Click(form, "BtnManageContacts"), window =>
                 {
                     UCContactsManage manage = StaticControls.uCContactsManage;
+                    // New after picking a contact other than the first: the save adds a contact beside both.
+                    var list = Find<ListBox>(manage, "ListBoxContacts");
+                    list.SelectedItem = list.Items.Cast<ClsContactPersonal>().Single(c => c.FullName == other);
                     Click(manage, "BtnNew");
                     Find<TextBox>(manage, "TextBoxFirstName").Text = first;
                     Find<TextBox>(manage, "TextBoxLastName").Text = "Smith";
@@ -94,6 +98,7 @@ namespace CentralizedManagementC.Tests
                     Find<ImageComboBoxEdit>(manage, "CBReportsTo").EditValue = me;
                     Click(manage, "BtnSave");
                     id = personal.GetByFullName(first + " Smith").Single().ID;
+                    Assert.Equal((1, 1), (personal.GetByFullName(name).Count, personal.GetByFullName(other).Count));
                     Assert.Equal((role, me), new ClsDBContactWork().GetByID(id).Select(w => (w.RoleID, w.ReportsTo)).Single());
                     // Seen by itself and by the user who created it.
                     Assert.Equal(new[] { me, id }.OrderBy(v => v), new ClsDBContactAssignments().GetAllViewersOfAssignedID(id).Select(a => a.ID).OrderBy(v => v));
