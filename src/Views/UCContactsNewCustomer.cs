@@ -111,7 +111,7 @@ namespace CentralizedManagementC.Views
 
             for (int i = 0; i < GlobalTables.PersonalListSortByName.Count; i++)
             {
-                string RoleDesc = GlobalTables.GetRoleDescriptionByID(GlobalTables.PersonalListSortByName[i].ID);
+                string RoleDesc = GlobalTables.GetRoleDescriptionByID(GlobalTables.WorkList[GlobalTables.GetWorkListItemNumberByID(GlobalTables.PersonalListSortByName[i].ID)].RoleID);
                 // Entries read as "full name - role description".
                 this.CBReferral.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
                         new DevExpress.XtraEditors.Controls.ImageComboBoxItem(GlobalTables.PersonalListSortByName[i].FullName + " - " + RoleDesc,
