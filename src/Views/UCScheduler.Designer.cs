@@ -25,6 +25,8 @@ namespace CentralizedManagementC.Views
             // 
             this.monthCalendar1.CalendarDimensions = new System.Drawing.Size(1, 2);
             this.monthCalendar1.Dock = System.Windows.Forms.DockStyle.Left;
+            // Mono makes a day's cell as high as the font; at 8 points its names and numbers fit.
+            this.monthCalendar1.Font = new System.Drawing.Font("Tahoma", 8F);
             this.monthCalendar1.MaxSelectionCount = 1;
             this.monthCalendar1.Name = "monthCalendar1";
             this.monthCalendar1.TabIndex = 0;

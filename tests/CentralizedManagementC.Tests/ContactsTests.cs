@@ -250,6 +250,12 @@ namespace CentralizedManagementC.Tests
                 tabs.SelectedTab = Find<TabPage>(form, "TabPageCalendar");
                 UCScheduler scheduler = TasksView.Scheduler;
                 var calendar = Find<MonthCalendar>(scheduler, "monthCalendar1");
+                // It draws its days: the lower rows of its first month hold dark day numbers.
+                var month = calendar.SingleMonthSize;
+                var drawn = new System.Drawing.Bitmap(calendar.Width, calendar.Height);
+                calendar.DrawToBitmap(drawn, new System.Drawing.Rectangle(0, 0, calendar.Width, calendar.Height));
+                Assert.Contains(from y in Enumerable.Range(month.Height / 2, month.Height / 2) from x in Enumerable.Range(0, month.Width)
+                                select drawn.GetPixel(x, y), p => p.R < 100 && p.G < 100 && p.B < 100);
                 calendar.SetDate(DateTime.Today.AddDays(8));
                 Assert.Empty(Rows(scheduler, "gridTasks", "WO"));
                 calendar.SetDate(DateTime.Today.AddDays(3));
