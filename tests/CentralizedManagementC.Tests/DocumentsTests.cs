@@ -31,11 +31,14 @@ namespace CentralizedManagementC.Tests
             return path;
         }
 
-        /// <summary>Gives the file dialog this path and presses Open.</summary>
+        /// <summary>
+        /// Mono's file dialog is a form of its own: the path is typed into its file-name box and Open pressed, as a user
+        /// would. Other dialogs are left to close.
+        /// </summary>
         internal static bool ChooseFile(Form dialog, string path)
         {
             if (dialog.Text != "SELECT FILE") return false;
-            dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.Text != "All File").Text = path;
+            dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
             dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
             return true;
         }

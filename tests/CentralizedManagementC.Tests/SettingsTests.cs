@@ -52,18 +52,6 @@ namespace CentralizedManagementC.Tests
 
         static void Click(FormSettings f, string button) => Get<SimpleButton>(f, button).PerformClick();
 
-        /// <summary>
-        /// Mono's file dialog is a form of its own: the file name is typed into it and Open clicked, as a user would.
-        /// Other dialogs are left to close.
-        /// </summary>
-        static Func<Form, bool> Pick(string file) => dialog =>
-        {
-            if (dialog.Text != "SELECT FILE") return false;
-            dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-            dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
-            return true;
-        };
-
         [Fact]
         public void AccessLevels_SaveWritesTheRightsTickedForAPerson()
         {
@@ -98,7 +86,7 @@ namespace CentralizedManagementC.Tests
             using (var bmp = new System.Drawing.Bitmap(8, 5)) bmp.Save(file, System.Drawing.Imaging.ImageFormat.Png);
             LoggedInUser.IsAdmin = 1;
 
-            Func<Form, bool> pick = Pick(file);
+            Func<Form, bool> pick = d => DocumentsTests.ChooseFile(d, file);
             OpenSettings(f => { Show(f, "tpLOGOs"); Click(f, "BtnUpdateLOGO6"); }, pick);
             var uploaded = GlobalTables.dbCompanyLOGOs.GetByID(6).Single();
             Assert.Equal(File.ReadAllBytes(file), uploaded.LOGOFile);
@@ -172,7 +160,7 @@ namespace CentralizedManagementC.Tests
                     f.TextBoxWorkEmail.Text = email;
                     Click(f, "BtnSubmit");
                     submitEnabled = Get<SimpleButton>(f, "BtnSubmit").Enabled;
-                }, Pick(file));
+                }, d => DocumentsTests.ChooseFile(d, file));
             }
             finally { LoggedInUser.IsAdmin = 1; }
 
