@@ -10,12 +10,13 @@ namespace CentralizedManagementC.Classes
     {
         #region EstimateCostBreakdownInfo Task Fill
         /// <summary>
-        /// Fills the shared static TaskInfo and returns that same object, so every caller holds one
+        /// Fills a fresh shared static TaskInfo and returns that same object, so every caller holds one
         /// instance that the next call overwrites. A DBNull cell gives "" from ToString(), so each
         /// empty check catches both null and blank cells.
         /// </summary>
         public static ClsContactTasks GetTaskInfoFromEstimateCostBreakdownDataTableRow(DataRow EstimateCostBreakdownDataTableRow)
         {
+            TaskInfoClear();
             if (EstimateCostBreakdownDataTableRow["TaskID"].ToString() != "")
             {
                 // This is a direct unbox, so the column must hold a long. An int-typed TaskID

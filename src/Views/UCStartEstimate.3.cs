@@ -519,11 +519,28 @@ namespace CentralizedManagementC.Views
             GlobalTables.EstimateCostBreakdownInfo.CostBreakdownID = 0;
             GlobalTables.EstimateCostBreakdownInfo.MainTask = "";
             GlobalTables.EstimateCostBreakdownInfo.TaskSubject = "";
-            GlobalTables.EstimateCostBreakdownInfo.TaskWONumber = GlobalTables.GetWONumber();
+            GlobalTables.EstimateCostBreakdownInfo.TaskWONumber = GetNewWONumber();
             GlobalTables.EstimateCostBreakdownInfo.LastUpdateByID = LoggedInUser.ID;
             GlobalTables.EstimateCostBreakdownInfo.CreatedByID = LoggedInUser.ID;
             UCCostTableEditForm uc = new UCCostTableEditForm();
             StaticControls.OpenForm("UCCostTableEditForm", uc, "Task and Cost Item");
+        }
+
+        /// <summary>
+        /// A new line's work-order number: GetWONumber's first free number, taking the numbers of this
+        /// estimate's lines, saved or not yet saved, as used as well as those of the saved tasks.
+        /// </summary>
+        public string GetNewWONumber()
+        {
+            List<ClsContactTasks> SavedTasks = GlobalTables.TaskList;
+            GlobalTables.TaskList = new List<ClsContactTasks>(SavedTasks);
+            foreach (System.Data.DataRow Row in EstimateCostBreakdownDataTable.Rows)
+            {
+                GlobalTables.TaskList.Add(new ClsContactTasks { WONumber = Row["TaskWONumber"].ToString() });
+            }
+            string WONumber = GlobalTables.GetWONumber();
+            GlobalTables.TaskList = SavedTasks;
+            return WONumber;
         }
 
         /// <summary>

@@ -353,7 +353,7 @@ namespace CentralizedManagementC.Tests
         }
 
         [Fact]
-        public void ADocumentCreatedFromACostLine_IsStoredAgainstThatLine()
+        public void ADocumentCreatedFromACostLine_IsStoredAgainstThatLine_AndLeavesTheOtherLinesTasksAsTheyWere()
         {
             var s = new Setup();
             string title = Db.Unique("Estimate");
@@ -362,10 +362,8 @@ namespace CentralizedManagementC.Tests
             {
                 UCStartEstimate estimate = OpenEstimator(form);
                 NewEstimate(estimate, s, title);
-                // Saved line by line, so that each line has a work order of its own.
+                // Both lines before the first save: each still gets a work order of its own.
                 NewCost(estimate, "Install", s, "3");
-                TasksTests.Click(estimate, "BtnSaveProject");
-                TasksTests.Click(estimate, "BtnEditEstimate");
                 NewCost(estimate, "Fit", s, "1");
                 TasksTests.Click(estimate, "BtnSaveProject");
 
@@ -386,11 +384,34 @@ namespace CentralizedManagementC.Tests
                     });
                 }
                 TasksTests.Click(estimate, "BtnSaveProject");
+                int project = GlobalTables.dbProject.GetBySubject(title).Single().ID;
+                var tasks = GlobalTables.dbTask.GetAll().Where(t => t.ProjectID == project).ToDictionary(t => t.ID, t => t.Subject);
+                Assert.Equal(attached, new ClsDBDocuments().GetAll().Where(d => d.ProjectID == project).OrderBy(d => d.ID)
+                    .Select(d => (tasks[d.TaskID], d.Name)));
+
+                // Reopened, the document button on the first line cancelled, then saved twice: the tasks and the
+                // project stay as they were.
+                Func<string> stored = () => string.Join("|", GlobalTables.dbTask.GetAll().Where(t => t.ProjectID == project).OrderBy(t => t.ID)
+                    .Select(t => (t.WONumber, t.Subject, t.MainTask, t.StartDate, t.DueDate, t.TaskOwnerID, t.ParentID)))
+                    + GlobalTables.dbProject.GetByID(project).Single().StartDate;
+                string before = stored();
+                Assert.Equal(2, GlobalTables.dbTask.GetAll().Where(t => t.ProjectID == project).Select(t => t.WONumber).Distinct().Count());
+                TasksTests.Click(estimate, "BtnCancel");
+                TasksTests.Click(estimate, "BtnOpenEstimate");
+                Set(estimate, "CBProjectTitles", project);
+                TasksTests.Click(estimate, "BtnEditEstimate");
+                FocusRow(grid, "TaskSubject", "Install");
+                Ui.Run(() => TasksTests.Call(estimate, "BtnCreateDoc_Click", null, EventArgs.Empty), f =>
+                {
+                    var document = f.Controls.OfType<UCNewDocEstimator>().SingleOrDefault();
+                    if (document != null) f.BeginInvoke((Action)(() => TasksTests.Click(document, "BtnCancel")));
+                    return document != null;
+                });
+                TasksTests.Click(estimate, "BtnSaveProject");
+                TasksTests.Click(estimate, "BtnEditEstimate");
+                TasksTests.Click(estimate, "BtnSaveProject");
+                Assert.Equal(before, stored());
             }
-            int project = GlobalTables.dbProject.GetBySubject(title).Single().ID;
-            var tasks = GlobalTables.dbTask.GetAll().Where(t => t.ProjectID == project).ToDictionary(t => t.ID, t => t.Subject);
-            Assert.Equal(attached, new ClsDBDocuments().GetAll().Where(d => d.ProjectID == project).OrderBy(d => d.ID)
-                .Select(d => (tasks[d.TaskID], d.Name)));
         }
 
         [Fact]

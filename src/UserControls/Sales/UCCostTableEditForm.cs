@@ -99,7 +99,7 @@ namespace CentralizedManagementC.UserControls.Sales
 
             if (string.IsNullOrEmpty(costLine.TaskWONumber))
             {
-                TxtBxWONumber.Text = GlobalTables.GetWONumber();
+                TxtBxWONumber.Text = StaticControls.uCStartEstimate.GetNewWONumber();
             }
             else
             {
