@@ -105,6 +105,20 @@ namespace CentralizedManagementC.Tests
         static void NewCost(UCStartEstimate estimate, string subject, Setup s, string quantity, bool direct = true) =>
             CostLine(() => TasksTests.Click(estimate, "BtnNewCost"), subject, s.CostType, s.Item, quantity, direct);
 
+        /// <summary>
+        /// A new estimate whose lines "Install" (3 of the item) and "Fit" (1) are both added before its first save,
+        /// then saved and opened for editing; returns its line grid.
+        /// </summary>
+        static GridView SavedInstallAndFitEstimate(UCStartEstimate estimate, Setup s, string title)
+        {
+            NewEstimate(estimate, s, title);
+            NewCost(estimate, "Install", s, "3");
+            NewCost(estimate, "Fit", s, "1");
+            TasksTests.Click(estimate, "BtnSaveProject");
+            TasksTests.Click(estimate, "BtnEditEstimate");
+            return Get<GridView>(estimate, "gridViewCostBreakdown");
+        }
+
         /// <summary>Focuses the grid's row whose column holds the value, as a click on it does.</summary>
         static void FocusRow(GridView grid, string column, object value)
         {
@@ -323,14 +337,9 @@ namespace CentralizedManagementC.Tests
             using (var form = new FormMain())
             {
                 UCStartEstimate estimate = OpenEstimator(form);
-                NewEstimate(estimate, s, title);
-                NewCost(estimate, "Install", s, "3");
-                NewCost(estimate, "Fit", s, "1");
-                TasksTests.Click(estimate, "BtnSaveProject");
-                TasksTests.Click(estimate, "BtnEditEstimate");
+                GridView grid = SavedInstallAndFitEstimate(estimate, s, title);
 
                 // The edit form opens on the focused line; its unit cost typed over the price list's.
-                GridView grid = Get<GridView>(estimate, "gridViewCostBreakdown");
                 FocusRow(grid, "TaskSubject", "Install");
                 CostLine(() => TasksTests.Call(estimate, "BtnEdit_Click", null, EventArgs.Empty), "Install", s.CostType, s.Item, "2", unitCost: "100");
                 Assert.Equal("315.5", Get<TextBox>(estimate, "TxtBxEstimateTotal").Text);
@@ -361,15 +370,10 @@ namespace CentralizedManagementC.Tests
             using (var form = new FormMain())
             {
                 UCStartEstimate estimate = OpenEstimator(form);
-                NewEstimate(estimate, s, title);
                 // Both lines before the first save: each still gets a work order of its own.
-                NewCost(estimate, "Install", s, "3");
-                NewCost(estimate, "Fit", s, "1");
-                TasksTests.Click(estimate, "BtnSaveProject");
+                GridView grid = SavedInstallAndFitEstimate(estimate, s, title);
 
                 // Each line's document button, then a file attached in the window it opens.
-                TasksTests.Click(estimate, "BtnEditEstimate");
-                GridView grid = Get<GridView>(estimate, "gridViewCostBreakdown");
                 foreach (string subject in new[] { "Install", "Fit" })
                 {
                     FocusRow(grid, "TaskSubject", subject);
