@@ -424,8 +424,8 @@ namespace CentralizedManagementC.Classes
             TaskInfo.TaskUpdate = estimateCostBreakdownInfo.TaskUpdate;
             TaskInfo.ParentID = estimateCostBreakdownInfo.TaskParentID;
             TaskInfo.IDSort = estimateCostBreakdownInfo.TaskIDSort;
-            // The estimate's unit cost becomes the task's estimated cost.
-            TaskInfo.EstimatedCost = estimateCostBreakdownInfo.UnitCost;
+            // The line's total (unit cost times quantity) becomes the task's estimated cost.
+            TaskInfo.EstimatedCost = estimateCostBreakdownInfo.Total;
             TaskInfo.ActualCost = estimateCostBreakdownInfo.TaskActualCost;
         }
 

@@ -189,7 +189,7 @@ namespace CentralizedManagementC.Tests
                 Assert.Single(GlobalTables.dbProjectOrders.GetByEstimateNumber(order.QuoteNumber));
                 Assert.Equal((s.Item, 115.5, 3, 346.5, true), (line.PriceTableID, line.UnitCost, line.Quantity, line.Total, line.DirectCost));
                 ClsContactTasks task = GlobalTables.dbTask.GetBySubject("Install").Single(t => t.ID == line.TaskID);
-                Assert.Equal(project.ID, task.ProjectID);
+                Assert.Equal((project.ID, 346.5), (task.ProjectID, task.EstimatedCost));
 
                 // Opened again by its project title.
                 TasksTests.Click(estimate, "BtnCancel");
