@@ -253,6 +253,9 @@ namespace CentralizedManagementC.Views
                 }
                 total += GlobalTables.EstimateCostBreakdownInfo.Total;
             }
+            // GetEstimateInfo reloads the grid from these caches, so updated lines must reach them too.
+            GlobalTables.RefreshTaskList();
+            GlobalTables.RefreshCostBreakdownList();
             // The box shows the recomputed total; the project and estimate were saved with the
             // total the box held, which adding and deleting lines keep in step.
             TxtBxEstimateTotal.Text = total.ToString();

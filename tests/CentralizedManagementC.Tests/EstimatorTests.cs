@@ -341,7 +341,7 @@ namespace CentralizedManagementC.Tests
 
                 // The edit form opens on the focused line; its unit cost typed over the price list's.
                 FocusRow(grid, "TaskSubject", "Install");
-                CostLine(() => TasksTests.Call(estimate, "BtnEdit_Click", null, EventArgs.Empty), "Install", s.CostType, s.Item, "2", unitCost: "100");
+                CostLine(() => TasksTests.Call(estimate, "BtnEdit_Click", null, EventArgs.Empty), "Install deck", s.CostType, s.Item, "2", unitCost: "100");
                 Assert.Equal("315.5", Get<TextBox>(estimate, "TxtBxEstimateTotal").Text);
                 TasksTests.Click(estimate, "BtnSaveProject");
 
@@ -349,15 +349,15 @@ namespace CentralizedManagementC.Tests
                 Assert.Equal(new[] { 115.5, 200.0 }, Lines(project).Select(l => l.Total).OrderBy(t => t));
                 Assert.Equal(315.5, GlobalTables.dbProjectOrders.GetByProjectID(project).Single().Total);
 
-                // A sub task of a line is a line with a task of its own under the line's task.
+                // A sub task of a line is a line with a task of its own under the line's task; saving again keeps the edit.
                 TasksTests.Click(estimate, "BtnEditEstimate");
-                FocusRow(grid, "TaskSubject", "Install");
+                FocusRow(grid, "TaskSubject", "Install deck");
                 CostLine(() => TasksTests.Call(estimate, "BtnAddSubTask_Click", null, EventArgs.Empty), "Install part", s.CostType, s.Item, "1");
                 TasksTests.Click(estimate, "BtnSaveProject");
                 var tasks = GlobalTables.dbTask.GetAll().Where(t => t.ProjectID == project).ToList();
-                long install = tasks.Single(t => t.Subject == "Install").ID;
+                long install = tasks.Single(t => t.Subject == "Install deck").ID;
                 Assert.Equal(install, tasks.Single(t => t.Subject == "Install part").ParentID);
-                Assert.Equal(3, Lines(project).Count);
+                Assert.Equal(new[] { 100.0, 115.5, 200.0 }, Lines(project).Select(l => l.Total).OrderBy(t => t));
             }
         }
 
