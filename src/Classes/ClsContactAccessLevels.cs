@@ -36,6 +36,8 @@ namespace CentralizedManagementC.Classes {
         
         public bool IsEstimator { get; set; } = false;
 
+        private string contactAccessLevelsInfo;
+
         public string ContactAccessLevelsInfo {
             get {
                 return $"{ID} {FullName} {CreateContacts} {CreateEmployees} {CreateLeadsClients} {CreateProviders}" +
@@ -44,7 +46,7 @@ namespace CentralizedManagementC.Classes {
                     $"{AddProbationDescriptions}{AddRoleDescriptions}{AddStatusDescriptions}{IsEstimator}";
             }
             set {
-                ContactAccessLevelsInfo = $"{ID} {FullName} {CreateContacts} {CreateEmployees} {CreateLeadsClients} {CreateProviders}" +
+                contactAccessLevelsInfo = $"{ID} {FullName} {CreateContacts} {CreateEmployees} {CreateLeadsClients} {CreateProviders}" +
                     $"{CreateProjects} {AssignProjects} {AssignTasks} {AssignContacts}" +
                     $"{CreatePurchases} {ManageInOrders} {AddDepartments}{AddBusinessCategories}" +
                     $"{AddProbationDescriptions}{AddRoleDescriptions}{AddStatusDescriptions}{IsEstimator}";
