@@ -7,6 +7,7 @@ namespace CentralizedManagementC.Classes
         public int AssignedID { get; set; } = 0;
         public string AssignedFullName { get; set; }
         public bool ViewInResource { get; set; } = false;
+        private string _contactAssignmentsInfo;
         public string ContactAssignmentsInfo
         {
             get
@@ -15,7 +16,7 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                ContactAssignmentsInfo = $"{UniqueID} {ID} {AssignedID} {AssignedFullName} {ViewInResource} ";
+                _contactAssignmentsInfo = $"{UniqueID} {ID} {AssignedID} {AssignedFullName} {ViewInResource} ";
             }
         }
     }
