@@ -8,6 +8,7 @@ namespace CentralizedManagementC.Classes
         public int RoleID { get; set; }
         public string RoleDescription { get; set; }
         public string RoleCode { get; set; }
+        private string _contactRolesInfo;
 
         /// <summary>
         /// Display text for lists. For example, RoleID 3, "Client", "CL" gives "3 Client CL " with
@@ -22,7 +23,7 @@ namespace CentralizedManagementC.Classes
 
             set
             {
-                ContactRolesInfo = $" {RoleID} {RoleDescription} {RoleCode}  ";
+                _contactRolesInfo = $" {RoleID} {RoleDescription} {RoleCode}  ";
             }
         }
 
