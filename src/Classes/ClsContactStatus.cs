@@ -8,11 +8,13 @@ namespace CentralizedManagementC.Classes
         public int Id { get; set;}
         public string Status { get; set;}
         
+        private string contactStatusInfo;
+
         public string ContactStatusInfo
         {
             // Leaves a trailing space after the status text.
             get { return $"{Id} {Status} "; }
-            set { ContactStatusInfo = $" {Id} {Status} "; }
+            set { contactStatusInfo = $" {Id} {Status} "; }
         }
     }
 }
