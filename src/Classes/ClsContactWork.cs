@@ -40,7 +40,7 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                ContactWorkInfo =
+                string contactWorkInfo =
                     $"{ID} {ContactID2} {Department} {Title}" +
                     $" {RoleID} {Status}" +
                     $" {HireDate} {EndDate} {ProbationReason_Id}  {DirectPhone} {MobilePhone}" +
