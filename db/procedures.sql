@@ -646,7 +646,7 @@ LANGUAGE sql AS $$
     DELETE FROM dbo.ContactStatus WHERE Id = p_StatusID;
 $$;
 
--- The standard contact statuses (the program sends this one as "dbo.ImportStandardStatuses()").
+-- The standard contact statuses.
 -- Rows already there are kept.
 CREATE OR REPLACE FUNCTION dbo.ImportStandardStatuses()
 RETURNS void

@@ -74,9 +74,9 @@ namespace CentralizedManagementC.Classes
         {
             using (IDbConnection connection = new SqlConnection(CC.ConnectionString))
             {
-                // The command text includes parentheses after the procedure name, and it is sent
+                // The command text is the procedure name alone, and it is sent
                 // as written.
-                var output = connection.Query<ClsContactStatus>("dbo.ImportStandardStatuses()").ToList();
+                var output = connection.Query<ClsContactStatus>("dbo.ImportStandardStatuses").ToList();
                 return output;
             }
         }

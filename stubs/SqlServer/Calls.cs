@@ -1,5 +1,5 @@
 // Stand-in for SQL Server: speaks TDS and runs each call on PostgreSQL.
-// A call `dbo.Name @A, @B` (or `dbo.Name`, `dbo.Name()`) runs as `SELECT * FROM dbo.Name($1::type, $2::type)`,
+// A call `dbo.Name @A, @B` (or `dbo.Name`) runs as `SELECT * FROM dbo.Name($1::type, $2::type)`,
 // the values bound by name (case-insensitively) in the order the text gives, cast to the function's argument types.
 using System.Collections.Concurrent;
 using System.Globalization;
@@ -25,7 +25,7 @@ namespace SqlServer
     public static class Calls
     {
         static readonly Regex CallText = new Regex(
-            @"^\s*(?:exec(?:ute)?\s+)?(?:\[?(?<schema>\w+)\]?\.)?\[?(?<name>\w+)\]?\s*(?:\(\s*\))?\s*(?<args>.*?)\s*;?\s*$",
+            @"^\s*(?:exec(?:ute)?\s+)?(?:\[?(?<schema>\w+)\]?\.)?\[?(?<name>\w+)\]?\s*(?<args>.*?)\s*;?\s*$",
             RegexOptions.Singleline | RegexOptions.IgnoreCase);
         static readonly Regex Variable = new Regex(@"^@\w+$");
         static readonly Type[] Types =
