@@ -28,7 +28,7 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                ImageFileInfo = $" {Type} {Name} {FilePath} {ImageBytes}";
+                _ = $" {Type} {Name} {FilePath} {ImageBytes}";
             }
         }
     }
@@ -68,7 +68,7 @@ namespace CentralizedManagementC.Classes
             }
             set
             {    
-                DocumentAccessInfo = $"{ID} {DocID} {ViewerID} {Title} {CompanyName} {CanExport} {CanReplace} {CanEditDocType} " +
+                _ = $"{ID} {DocID} {ViewerID} {Title} {CompanyName} {CanExport} {CanReplace} {CanEditDocType} " +
                     $"{CanEditEstimate} {CanEditProject} {CanEditTask} {CanEditOwner} {CanEditCustomer}";
             }
         }
