@@ -24,7 +24,7 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                this.ProjectTeamMemberInfo = $"{this.ID} {this.ProjectID} {this.TeamMemberID} {this.MemberRoleID}";
+                _ = $"{this.ID} {this.ProjectID} {this.TeamMemberID} {this.MemberRoleID}";
             }
         }
     }
@@ -110,7 +110,7 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                this.ProjectTeamMemberRoleInfo = $"{this.ID} {this.ProjectRole} {this.ProjectRoleDescription}";
+                _ = $"{this.ID} {this.ProjectRole} {this.ProjectRoleDescription}";
             }
         }
     }
