@@ -26,9 +26,9 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                // The setter assigns the property to itself, so any assignment recurses until the
-                // stack overflows.
-                StatesInfo = string.Format("{0} {1} {2} {3} {4}", id, LongName, ShortName, Flag48px, Flag24px);
+                // The setter stores nothing; the getter always builds the text from the current
+                // field values.
+                string info = string.Format("{0} {1} {2} {3} {4}", id, LongName, ShortName, Flag48px, Flag24px);
             }
         }
     }
