@@ -14,6 +14,7 @@ namespace CentralizedManagementC.Classes
         public string StatusDescription { get; set; }
         public int Color { get; set; }
         public byte[] Image { get; set; }
+        private string taskStatusInfo;
         public string TaskStatusInfo
         {
             get
@@ -25,7 +26,7 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                this.TaskStatusInfo = $" {StatusDescription} {this.StatusDescription} {this.Color} {this.Image}";
+                this.taskStatusInfo = $"{this.TaskStatusID} {this.StatusDescription} {this.Color} {this.Image}";
             }
         }
     }
