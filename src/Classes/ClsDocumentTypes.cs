@@ -7,6 +7,7 @@ namespace CentralizedManagementC.Classes
     {
         public int Id { get; set; }
         public string DocumentType { get; set; }
+        private string _documentTypesInfo;
         /// <summary>
         /// Display string joining the id and the type name, for example 2 and "Invoice" give "2
         /// Invoice".
@@ -19,7 +20,7 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                DocumentTypesInfo = $"{Id} {DocumentType}";
+                _documentTypesInfo = $"{Id} {DocumentType}";
             }
         }
     }
