@@ -448,10 +448,11 @@ namespace CentralizedManagementC.Classes
 
         /// <summary>
         /// The lookup key is the business's AddressState compared with the state id; when nothing
-        /// matches, the previous USStateInfo is returned unchanged.
+        /// matches, a new default USStateInfo is returned.
         /// </summary>
         public static ClsStates GetUSStateInfoByID(ClsBusiness businessInfo)
         {
+            USStateInfo = new ClsStates();
             for (int i = 0; i < USStateList.Count; i++)
             {
                 if (USStateList[i].id == businessInfo.AddressState)
