@@ -194,67 +194,67 @@ namespace CentralizedManagementC.Classes
 			DocumentAccessInfoClear();
 
 			// ID
-			if (DocumentAccessDataTableRow["ID"] != null)
+			if (DocumentAccessDataTableRow["ID"] != DBNull.Value)
 			{ DocumentAccessInfo.ID = (long)DocumentAccessDataTableRow["ID"]; }
 			else { DocumentAccessInfo.ID = 0; }
 
 			// DocID
-			if (DocumentAccessDataTableRow["DocID"] != null)
+			if (DocumentAccessDataTableRow["DocID"] != DBNull.Value)
 			{ DocumentAccessInfo.DocID = (long)DocumentAccessDataTableRow["DocID"]; }
 			else { DocumentAccessInfo.DocID = 0; }
 
 			// Viewer ID
-			if (DocumentAccessDataTableRow["ViewerID"] != null)
+			if (DocumentAccessDataTableRow["ViewerID"] != DBNull.Value)
 			{ DocumentAccessInfo.ViewerID = (int)DocumentAccessDataTableRow["ViewerID"]; }
 			else { DocumentAccessInfo.ViewerID = 0; }
 
 			//Viewer Title
-			if (DocumentAccessDataTableRow["Title"] != null)
+			if (DocumentAccessDataTableRow["Title"] != DBNull.Value)
 			{ DocumentAccessInfo.Title = (string)DocumentAccessDataTableRow["Title"]; }
 			else { DocumentAccessInfo.Title = "No Title"; }
 
 			// Viewer Company Name
-			if (DocumentAccessDataTableRow["CompanyName"] != null)
+			if (DocumentAccessDataTableRow["CompanyName"] != DBNull.Value)
 			{ DocumentAccessInfo.CompanyName = (string)DocumentAccessDataTableRow["CompanyName"]; }
 			else { DocumentAccessInfo.CompanyName = "No Company Name"; }
 
 			// Can Export
-			if (DocumentAccessDataTableRow["CanExport"] != null)
+			if (DocumentAccessDataTableRow["CanExport"] != DBNull.Value)
 			{ DocumentAccessInfo.CanExport = (bool)DocumentAccessDataTableRow["CanExport"]; }
 			else { DocumentAccessInfo.CanExport = false; }
 
 			// Can Replace
-			if (DocumentAccessDataTableRow["CanReplace"] != null)
+			if (DocumentAccessDataTableRow["CanReplace"] != DBNull.Value)
 			{ DocumentAccessInfo.CanReplace = (bool)DocumentAccessDataTableRow["CanReplace"]; }
 			else { DocumentAccessInfo.CanReplace = false; }
 
 			// Can Edit Document Type
-			if (DocumentAccessDataTableRow["CanEditDocType"] != null)
+			if (DocumentAccessDataTableRow["CanEditDocType"] != DBNull.Value)
 			{ DocumentAccessInfo.CanEditDocType = (bool)DocumentAccessDataTableRow["CanEditDocType"]; }
 			else { DocumentAccessInfo.CanEditDocType = false; }
 
 			// Can Edit Estimate
-			if (DocumentAccessDataTableRow["CanEditEstimate"] != null)
+			if (DocumentAccessDataTableRow["CanEditEstimate"] != DBNull.Value)
 			{ DocumentAccessInfo.CanEditEstimate = (bool)DocumentAccessDataTableRow["CanEditEstimate"]; }
 			else { DocumentAccessInfo.CanEditEstimate = false; }
 
 			// Can Edit Project
-			if (DocumentAccessDataTableRow["CanEditProject"] != null)
+			if (DocumentAccessDataTableRow["CanEditProject"] != DBNull.Value)
 			{ DocumentAccessInfo.CanEditProject = (bool)DocumentAccessDataTableRow["CanEditProject"]; }
 			else { DocumentAccessInfo.CanEditProject = false; }
 
 			// Can Edit Task
-			if (DocumentAccessDataTableRow["CanEditTask"] != null)
+			if (DocumentAccessDataTableRow["CanEditTask"] != DBNull.Value)
 			{ DocumentAccessInfo.CanEditTask = (bool)DocumentAccessDataTableRow["CanEditTask"]; }
 			else { DocumentAccessInfo.CanEditTask = false; }
 
 			// Can Edit Owner
-			if (DocumentAccessDataTableRow["CanEditOwner"] != null)
+			if (DocumentAccessDataTableRow["CanEditOwner"] != DBNull.Value)
 			{ DocumentAccessInfo.CanEditOwner = (bool)DocumentAccessDataTableRow["CanEditOwner"]; }
 			else { DocumentAccessInfo.CanEditOwner = false; }
 
 			// Can Edit Customer
-			if (DocumentAccessDataTableRow["CanEditCustomer"] != null)
+			if (DocumentAccessDataTableRow["CanEditCustomer"] != DBNull.Value)
 			{ DocumentAccessInfo.CanEditCustomer = (bool)DocumentAccessDataTableRow["CanEditCustomer"]; }
 			else { DocumentAccessInfo.CanEditCustomer = false; }
 
