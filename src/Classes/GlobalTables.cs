@@ -1357,9 +1357,9 @@ namespace CentralizedManagementC.Classes
                 row["ParentID"] = 0;
                 row["Description"] = TaskOwnerList[i].FullName;
                 row["Color"] = 0;
-                row["Image"] = null;
-                row["StartDate"] = null;
-                row["DueDate"] = null;
+                row["Image"] = DBNull.Value;
+                row["StartDate"] = DBNull.Value;
+                row["DueDate"] = DBNull.Value;
                 row["Priority"] = 0;
                 ResourceTable.Rows.Add(row);
             }
@@ -1385,7 +1385,7 @@ namespace CentralizedManagementC.Classes
                     row["ParentID"] = TaskList[i].ParentID;
                     row["Description"] = TaskList[i].Subject;
                     row["Color"] = colorNum;
-                    row["Image"] = null;
+                    row["Image"] = DBNull.Value;
                     row["StartDate"] = TaskList[i].StartDate;
                     row["DueDate"] = TaskList[i].DueDate;
                     row["Priority"] = TaskList[i].Priority;
