@@ -57,11 +57,10 @@ namespace CentralizedManagementC.Classes
                         string.Format("{0} {1}", AddressLatitude, AddressLongitude);
             }
 
-            // The setter ignores the incoming value and assigns back to this same property. That
-            // recursion overflows the stack, so any assignment to BusinessInfo throws.
+            // The setter ignores the incoming value; the text is always built from the fields.
             set
             {
-                BusinessInfo = string.Format("{0} {1} {2} {3} {4} {5} {6} ",ID, BusinessName, MainOfficePhone,  FAX, Website, BusinessCategory, BusinessNote) +
+                string info = string.Format("{0} {1} {2} {3} {4} {5} {6} ",ID, BusinessName, MainOfficePhone,  FAX, Website, BusinessCategory, BusinessNote) +
                                 string.Format("{0} {1} {2} {3} {4} {5} ", AddressLine, AddressLine2, AddressCity, AddressState, AddressZipCode, AddressCountry) +
                                 string.Format("{0} {1}", AddressLatitude, AddressLongitude);
             }
@@ -251,11 +250,10 @@ namespace CentralizedManagementC.Classes
                 return string.Format("{0} {1} ", Id, BusinessCategory);
             }
 
-            // The setter assigns back to this same property, so setting BusinessCategoriesInfo
-            // recurses until the stack overflows.
+            // The setter ignores the incoming value; the text is always built from the fields.
             set
             {
-                BusinessCategoriesInfo = string.Format(" {0}  {1} ", Id, BusinessCategory);
+                string info = string.Format(" {0}  {1} ", Id, BusinessCategory);
             }
         }
     }
