@@ -291,6 +291,11 @@ namespace CentralizedManagementC
                 // GlobalTables.AccessInfo. The database update below reads that shared object.
                 GlobalTables.AccessInfo = GlobalTables.GetAccessInfoFromInfoRow(AccessInfoRow);
 
+                if (!AreAccessLevelsValid(GlobalTables.AccessInfo))
+                {
+                    continue;
+                }
+
                 // One update per row, keyed by the row's ID. With N staff rows this makes N
                 // separate update calls, and there is no transaction around them in this method.
                 GlobalTables.dbAccess.UpdateByID(GlobalTables.AccessInfo);

@@ -53,15 +53,16 @@ namespace CentralizedManagementC.Tests
         static void Click(FormSettings f, string button) => Get<SimpleButton>(f, button).PerformClick();
 
         [Fact]
-        public void AccessLevels_SaveWritesTheRightsTickedForAPerson()
+        public void AccessLevels_SaveWritesTheRightsTickedForAnEmployee_AndRefusesThemForOtherRoles()
         {
-            string name = Db.Unique("Rights");
-            int id = DataLayerContactsTests.NewContact(name);
+            string name = Db.Unique("Rights"), client = Db.Unique("Client");
+            int id = TasksTests.NewEmployee(name), clientId = DataLayerContactsTests.NewContact(client);
             GlobalTables.dbAccess.InsertNew(new ClsContactAccessLevels { ID = id, FullName = name });
+            GlobalTables.dbAccess.InsertNew(new ClsContactAccessLevels { ID = clientId, FullName = client });
             LoggedInUser.IsAdmin = 1;
 
             bool panelShown = true;
-            OpenSettings(f =>
+            var seen = OpenSettings(f =>
             {
                 Show(f, "tpUpdateRegistration");
                 panelShown = Get<Panel>(f, "panelContactInfo").Visible;
@@ -70,11 +71,15 @@ namespace CentralizedManagementC.Tests
                 int row = Enumerable.Range(0, view.RowCount).Single(r => (int)view.GetRowCellValue(r, Get<GridColumn>(f, "colId")) == id);
                 view.SetRowCellValue(row, Get<GridColumn>(f, "colCreateProjects"), true);
                 view.SetRowCellValue(row, Get<GridColumn>(f, "colIsEstimator"), true);
+                int clientRow = Enumerable.Range(0, view.RowCount).Single(r => (int)view.GetRowCellValue(r, Get<GridColumn>(f, "colId")) == clientId);
+                view.SetRowCellValue(clientRow, Get<GridColumn>(f, "colCreateProjects"), true);
                 Click(f, "btnSave");
             });
 
             var saved = GlobalTables.dbAccess.GetByID(id).Single();
             Assert.Equal((true, true, false), (saved.CreateProjects, saved.IsEstimator, saved.CreateContacts));
+            Assert.Contains(seen, s => s.StartsWith("ACCESS LEVEL ERROR: " + client + "'s role is") && s.EndsWith("not allowed to create projects"));
+            Assert.False(GlobalTables.dbAccess.GetByID(clientId).Single().CreateProjects);
             // Only the main administrator (IsAdmin above 1) sees the registration panel.
             Assert.False(panelShown);
         }
@@ -120,7 +125,8 @@ namespace CentralizedManagementC.Tests
             string name = Db.Unique("Admin");
             int id = DataLayerContactsTests.NewContact(name);
             GlobalTables.dbPersonal.UpdateIsAdmin(id, 2);
-            new ClsDBContactWork().InsertNew(new ClsContactWork { ID = id, Email = name + "@example.com", HireDate = DateTime.Today, EndDate = DateTime.Today });
+            int employee = new ClsDBContactRoles().GetAll().First(r => r.RoleCode == "EE").RoleID;
+            new ClsDBContactWork().InsertNew(new ClsContactWork { ID = id, RoleID = employee, Email = name + "@example.com", HireDate = DateTime.Today, EndDate = DateTime.Today });
             GlobalTables.dbAccess.InsertNew(new ClsContactAccessLevels { ID = id, FullName = name });
             string file = Path.Combine(Path.GetTempPath(), Db.Unique("logo") + ".png");
             using (var bmp = new System.Drawing.Bitmap(5, 8)) bmp.Save(file, System.Drawing.Imaging.ImageFormat.Png);
