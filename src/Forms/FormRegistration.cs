@@ -321,6 +321,7 @@ namespace CentralizedManagementC.Forms
                 catch (Exception exCont)
                 {
                     MessageBox.Show(exCont.Message, "Personal Info Table ", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 //UPDATE FULL NAME IN ASSIGNMENTS 
@@ -457,6 +458,10 @@ namespace CentralizedManagementC.Forms
                             return false;
                         }
                     }
+                    else
+                    {
+                        return false;
+                    }
                 }
                 else
                 {
@@ -553,11 +558,12 @@ namespace CentralizedManagementC.Forms
         }
         private bool DoesPasswordMatch()
         {
-            //ENCRYPT LOGIN PASSWORD INPUT AND COMPARE TO PASSWORD IN LoggedInUser
+            //ENCRYPT LOGIN PASSWORD INPUT AND COMPARE TO RE-ENTERED PASSWORD
             string LoginPassword = DataSecurity.EncryptData(TextBoxPassword.Text.Trim());
-            if (LoginPassword == LoggedInUser.Password)
+            string ReEnteredPassword = DataSecurity.EncryptData(TextBoxReEnterPswd.Text.Trim());
+            if (LoginPassword == ReEnteredPassword)
             {
-                if (String.Compare(LoginPassword, LoggedInUser.Password) == 0)
+                if (String.Compare(LoginPassword, ReEnteredPassword) == 0)
                 {
                     return true;
                 }

@@ -205,12 +205,14 @@ namespace CentralizedManagementC.Tests
         }
 
         [Fact]
-        public void Registration_RefusesMismatchedPasswordsAShortCodeAndNoSecurityQuestion_WritingNothing()
+        public void Registration_RefusesMismatchedPasswordsAShortCodeNoSecurityQuestionAndNoCompany_WritingNothing()
         {
             string userId = Db.Unique("reg");
             var form = new FormRegistration();
             Set(form, "TextBoxUserID", userId);
-            var seen = new[] { ("secret123", "secret124", "ABCD1234EFGH5678", "Q?"), ("secret123", "secret123", "ABCD1234EFGH567", "Q?"), ("secret123", "secret123", "ABCD1234EFGH5678", " ") }
+            Set(form, "TxtBxSecAnswer", "blue");
+            var seen = new[] { ("secret123", "secret124", "ABCD1234EFGH5678", "Q?"), ("secret123", "secret123", "ABCD1234EFGH567", "Q?"), ("secret123", "secret123", "ABCD1234EFGH5678", " "),
+                ("secret123", "secret123", "ABCD1234EFGH5678", "Q?") }
                 .SelectMany(c => Ui.Run(() =>
                 {
                     Set(form, "TextBoxPassword", c.Item1);
@@ -220,7 +222,8 @@ namespace CentralizedManagementC.Tests
                     Click(form, "BtnSubmit_Click");
                 }));
 
-            Assert.Equal(new[] { "PASSWORD ERROR: Password does not match", "REGISTRATION CODE ERROR: The Registration Code is incorrect", "REGISTRATION CODE ERROR: A Sequirity Question is Required" }, seen);
+            Assert.Equal(new[] { "PASSWORD ERROR: Password does not match", "REGISTRATION CODE ERROR: The Registration Code is incorrect", "REGISTRATION CODE ERROR: A Sequirity Question is Required",
+                "Registration Form Error: Company Name is required." }, seen);
             Assert.Empty(new ClsDBContactPersonal().GetValidUser(userId));
             form.Dispose();
         }
