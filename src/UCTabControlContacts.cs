@@ -69,6 +69,7 @@ namespace CentralizedManagementC
         {
             if (ContactsTab.IDDashboardChanged)
             {
+                DisposeControls(TabPageDashboard.Controls);
                 TabPageDashboard.Controls.Clear();
                 UCDashboard uCDashboard = new UCDashboard(SelectedContact.ID);
                 TabPageDashboard.Controls.Add(uCDashboard);
@@ -84,6 +85,7 @@ namespace CentralizedManagementC
         {
             if (ContactsTab.IDProjectsChanged)
             {
+                DisposeControls(TabPageProjects.Controls);
                 TabPageProjects.Controls.Clear();
                 UCProjects uCProjects = new UCProjects(ContactsTab.CallerConrtrol, SelectedContact.ID);
                 TabPageProjects.Controls.Add(uCProjects);
@@ -100,6 +102,7 @@ namespace CentralizedManagementC
             {
                 UCTasks uCTasks = new UCTasks(ContactsTab.CallerConrtrol, (SelectedContact.ID));
 
+                DisposeControls(TabPageTasks.Controls);
                 TabPageTasks.Controls.Clear();
                 TabPageTasks.Controls.Add(uCTasks);
                 uCTasks.Show();
@@ -117,6 +120,7 @@ namespace CentralizedManagementC
                 UCScheduler uCScheduler = new UCScheduler(SelectedContact.ID);
                 // Set on every rebuild, so it refers to the newest calendar view.
                 StaticControls.uCScheduler = uCScheduler;
+                DisposeControls(TabPageCalendar.Controls);
                 TabPageCalendar.Controls.Clear();
                 TabPageCalendar.Controls.Add(uCScheduler);
                 uCScheduler.Show();
@@ -130,6 +134,7 @@ namespace CentralizedManagementC
             if (ContactsTab.IDDocumentsChanged)
             {
                 UCDocuments uCDocuments = new UCDocuments(false, SelectedContact.ID);
+                DisposeControls(TabPageDocuments.Controls);
                 TabPageDocuments.Controls.Clear();
                 TabPageDocuments.Controls.Add(uCDocuments);
                 uCDocuments.Show();
@@ -143,6 +148,16 @@ namespace CentralizedManagementC
             if (ContactsTab.IDMeetingsChanged)
             {
                 ContactsTab.IDMeetingsChanged = false;
+            }
+        }
+
+        private static void DisposeControls(Control.ControlCollection controls)
+        {
+            Control[] old = new Control[controls.Count];
+            controls.CopyTo(old, 0);
+            foreach (Control control in old)
+            {
+                control.Dispose();
             }
         }
     }
