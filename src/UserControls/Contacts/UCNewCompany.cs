@@ -114,7 +114,7 @@ namespace CentralizedManagementC.UserControls.Contacts
                 GlobalTables.BusinessInfo.FAX = TextBoxFax.Text;
                 GlobalTables.BusinessInfo.MainOfficePhone = TextBoxMainOfficePhone.Text;
                 GlobalTables.BusinessInfo.BusinessNote = TextBoxNotes.Text;
-                if (CBState.Text == "")
+                if (string.IsNullOrWhiteSpace(CBState.Text))
                 {
                     // A blank state is saved as the fixed id 31 rather than 0. Otherwise EditValue
                     // must hold a boxed int or the cast throws.
@@ -124,7 +124,7 @@ namespace CentralizedManagementC.UserControls.Contacts
                 {
                     GlobalTables.BusinessInfo.AddressState = (int)CBState.EditValue;
                 }
-                if (CBCountry.Text == "")
+                if (string.IsNullOrWhiteSpace(CBCountry.Text))
                 {
                     // A blank country is saved as the fixed id 232. The same cast rule applies as
                     // for the state.
