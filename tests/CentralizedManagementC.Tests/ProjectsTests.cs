@@ -227,10 +227,14 @@ namespace CentralizedManagementC.Tests
                     Assert.Equal(new[] { steer }, Members(edit, "gridControlSteeringCommitte"));
                     Assert.Equal(new[] { member }, Members(edit, "gridControlTeam"));
                     Find<TextBox>(edit, "TxtBxPurpose").Text = "new purpose";
+                    // A cleared budget is refused with a message; the save goes on once it holds a number.
+                    Find<TextBox>(edit, "TxtBxBudget").Text = "";
+                    Assert.Equal(new[] { "NUMBER ERROR: Budget must be a number." }, Ui.Run(() => Click(edit, "BtnSave")));
+                    Find<TextBox>(edit, "TxtBxBudget").Text = "1500";
                     Click(edit, "BtnSave");
                     return true;
                 });
-                Assert.Equal("new purpose", new ClsDBContactProjects().GetByID(saved.ID).Single().Purpose);
+                Assert.Equal(("new purpose", 1500.0), new ClsDBContactProjects().GetByID(saved.ID).Select(p => (p.Purpose, p.Budget)).Single());
 
                 // Deleting the project with its tasks.
                 long task = Task(saved.ID, 0, 2);
