@@ -640,7 +640,8 @@ namespace CentralizedManagementC.UserControls.Projects_and_Tasks
 
         /// <summary>
         /// Each failed check shows a message and returns false at once, so only the first problem
-        /// is reported. Only the task owner and the count of decimal points are checked.
+        /// is reported. Only the task owner, the count of decimal points and whether each cost is a
+        /// number are checked.
         /// </summary>
         private bool IsFormValid() //Checks For Incomplete Data
         {
@@ -669,6 +670,18 @@ namespace CentralizedManagementC.UserControls.Projects_and_Tasks
             if (ActualCost > 2)
             {
                 MessageBox.Show("Actual Cost has too many decimal points.", "DECIMAL ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+
+            if (!double.TryParse(TxtBxEstimatedCost.Text, out _))
+            {
+                MessageBox.Show("Estimate Cost is not a valid number.", "DECIMAL ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+
+            if (!double.TryParse(TxtBxActualCost.Text, out _))
+            {
+                MessageBox.Show("Actual Cost is not a valid number.", "DECIMAL ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
 
