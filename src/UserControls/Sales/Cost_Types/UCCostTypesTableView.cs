@@ -107,6 +107,8 @@ namespace CentralizedManagementC.UserControls.Sales.Cost_Types
 
 		private void gridView1_EditFormHidden(object sender, DevExpress.XtraGrid.Views.Grid.EditFormHiddenEventArgs e)
 		{
+			if (e.Result == EditFormResult.Cancel) { NewRow = false; return; }
+
 			GetCostTypeInfoFromGridViewDataRow();
 
 			// An ID of 0 marks a cost type not yet stored, so it is inserted; any other ID is
