@@ -180,9 +180,12 @@ namespace CentralizedManagementC.Views
                 }
 
                 // Deleting before inserting leaves one assignment row for this ID. This runs
-                // whether or not the insert branch ran.
-                GlobalTables.dbAssignments.DeleteWhereID(GlobalTables.PersonalInfo.ID);
-                GlobalTables.dbAssignments.InsertNew(GlobalTables.PersonalInfo.ID, GlobalTables.PersonalInfo.ID, GlobalTables.PersonalInfo.FullName);
+                // only when the insert branch ran.
+                if (!NewCustomer)
+                {
+                    GlobalTables.dbAssignments.DeleteWhereID(GlobalTables.PersonalInfo.ID);
+                    GlobalTables.dbAssignments.InsertNew(GlobalTables.PersonalInfo.ID, GlobalTables.PersonalInfo.ID, GlobalTables.PersonalInfo.FullName);
+                }
                 // Reloads every global list, including PersonalList, which was overwritten above.
                 GlobalTables.LoadAllTableLists();
             }
@@ -299,7 +302,7 @@ namespace CentralizedManagementC.Views
                 MessageBox.Show("Contact Role is Required", "FORM VALIDATION", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return false;
             }
-            else if (this.CBCompany.Text == "")
+            else if ((int)this.CBCompany.EditValue == 0)
             {
                 MessageBox.Show("Company Name is Required", "FORM VALIDATION", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return false;
@@ -314,6 +317,7 @@ namespace CentralizedManagementC.Views
         {
             // Other screens reload their combos so the new contact shows up. They are null-checked
             // because they may not be open.
+            NewCustomerID = 0;
             this.SaveCustomerInfo();
             if (StaticControls.uCContactsManage != null)
             {
@@ -323,7 +327,10 @@ namespace CentralizedManagementC.Views
             {
                 StaticControls.uCStartEstimate.LoadComboBoxes();
             }
-            StaticControls.ActiveForm.Close();
+            if (NewCustomerID != 0)
+            {
+                StaticControls.ActiveForm.Close();
+            }
         }
         
         private void BtnProfilePicChange_Click_1(object sender, EventArgs e)
@@ -349,6 +356,7 @@ namespace CentralizedManagementC.Views
         private void BtnProfilePicDelete_Click_1(object sender, EventArgs e)
         {
             this.pictureBox1.BackgroundImage = Properties.Resources.ProfilePic;
+            imageBytes = null;
         }
 
         private void BtnAddCompany_Click(object sender, EventArgs e)

@@ -167,6 +167,9 @@ namespace CentralizedManagementC.Tests
                     Find<TextBox>(customer, "TextBoxFirstName").Text = first;
                     Find<TextBox>(customer, "TextBoxWorkEmail").Text = "customer@example.com";
                     Find<ImageComboBoxEdit>(customer, "CBRoles").EditValue = role;
+                    // Without a company nothing is saved, and the window stays open with what was typed.
+                    Assert.Equal(new[] { "FORM VALIDATION: Company Name is Required" }, Ui.Run(() => Click(customer, "BtnSaveCustomer")));
+                    Assert.True(customerWindow.Visible);
                     Find<ImageComboBoxEdit>(customer, "CBCompany").EditValue = saved.ID;
                     Click(customer, "BtnSaveCustomer");
                     return true;
