@@ -281,6 +281,7 @@ namespace CentralizedManagementC.Views
             this.gridViewMyNotes.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gridViewMyNotes_RowStyle);
             this.gridViewMyNotes.EditFormHidden += new DevExpress.XtraGrid.Views.Grid.EditFormHiddenEventHandler(this.gridViewMyNotes_EditFormHidden);
             this.gridViewMyNotes.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.gridViewMyNotes_InitNewRow);
+            this.gridViewMyNotes.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridViewMyNotes_CellValueChanged);
             // 
             // colId
             // 
@@ -810,6 +811,7 @@ namespace CentralizedManagementC.Views
             {
                 GlobalTables.dbMyNotes.UpdateByID(GlobalTables.MyNotesInfo);
             }
+            NewRow = false;
             UpdateBtnBool = true;
             UCMyNotes_Load(sender, e);
         }
@@ -852,8 +854,21 @@ namespace CentralizedManagementC.Views
                     for (int i = 0; i < rows; i++)
                     {
                         GlobalTables.GetMyNotesInfoFromDataRow(MyNotesDataTable.Rows[i]);
-                        GlobalTables.dbMyNotes.UpdateByID(GlobalTables.MyNotesInfo);
+                        // An Id of 0 marks a row not yet stored, so it is inserted instead of updated.
+                        if (GlobalTables.MyNotesInfo.Id == 0)
+                        {
+                            if (GlobalTables.MyNotesInfo.IDSort < 1)
+                            {
+                                GlobalTables.MyNotesInfo.IDSort = GlobalTables.GetNextIDSortFromMyNotes(GlobalTables.MyNotesInfo);
+                            }
+                            GlobalTables.dbMyNotes.InsertNew(GlobalTables.MyNotesInfo);
+                        }
+                        else
+                        {
+                            GlobalTables.dbMyNotes.UpdateByID(GlobalTables.MyNotesInfo);
+                        }
                     }
+                    NewRow = false;
                     // Null arguments are passed because the load handler does not use them.
                     UCMyNotes_Load(null, null);
                 }
