@@ -289,6 +289,8 @@ namespace CentralizedManagementC.Views
             // "New" is set only by the new-project button.
             BtnNewProject.Tag = "0";
 
+            SavedProjectID = (int)CBProjectTitle.EditValue;
+
             EnableForm();
         }
 
@@ -472,7 +474,7 @@ namespace CentralizedManagementC.Views
         {
             BtnNewProject.Tag = "0";
 
-            // Going back to ProjectsView.ProjectID restores the project shown before editing
+            // Going back to SavedProjectID restores the project shown before editing
             // began.
             LoadSavedProjectID();
 
@@ -481,7 +483,7 @@ namespace CentralizedManagementC.Views
 
         private void LoadSavedProjectID()
         {
-            CBProjectTitle.EditValue = ProjectsView.ProjectID;
+            CBProjectTitle.EditValue = SavedProjectID;
         }
 
         private void ClearForm()

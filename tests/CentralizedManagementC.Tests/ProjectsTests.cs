@@ -274,6 +274,11 @@ namespace CentralizedManagementC.Tests
                 Click(panel, "BtnSaveProject");
                 Assert.Equal((saved.ID, role), new ClsDBProjectTeamMembers().GetByTeamMemberID(member).Select(m => (m.ProjectID, m.MemberRoleID)).Single());
 
+                // A new project started and cancelled goes back to the project shown before.
+                Click(panel, "BtnNewProject");
+                Click(panel, "BtnCancel");
+                Assert.Equal(saved.ID, Find<ImageComboBoxEdit>(panel, "CBProjectTitle").EditValue);
+
                 // Deleting the project alone leaves its tasks without a project.
                 long task = Task(saved.ID, 0, 2);
                 GlobalTables.RefreshProjectTasksList(saved.ID); // as the task form's save leaves it
