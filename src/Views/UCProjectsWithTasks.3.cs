@@ -165,10 +165,10 @@ namespace CentralizedManagementC.Views
                     }
                 else
                 {
-                    // Declining discards the edit by reloading all tasks; TaskChanged is cleared
-                    // first so the reload is not treated as unsaved work.
-                    TaskChanged = false;                   
-                    BtnAllTasks_Click(null, null);
+                    // Declining restores the previous parent on this row only, so other unsaved
+                    // edits are kept.
+                    GlobalTables.GetTaskInfoByTaskID(task.ID);
+                    dataRow["ParentID"] = GlobalTables.TaskInfo.ParentID;
                 }            
             }
         }

@@ -106,7 +106,7 @@ namespace CentralizedManagementC.Tests
         }
 
         /// <summary>Clicks the message box button with this caption.</summary>
-        static bool Answer(Form box, string button)
+        internal static bool Answer(Form box, string button)
         {
             box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
             return true;

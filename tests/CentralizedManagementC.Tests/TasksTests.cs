@@ -251,6 +251,16 @@ namespace CentralizedManagementC.Tests
                 Assert.Equal((parentID, project, parent, child), (sub.ParentID, sub.ProjectID, sub.MainTask, sub.SubTitle));
                 Assert.Equal(new[] { child, parent }, Subjects(projectTasks, grid).OrderBy(t => t == parent));
 
+                // Saving on leaving, with the sub-task's parent change declined: its parent stays, the other edit is saved.
+                Focus(projectTasks, grid, child);
+                grid.SetRowCellValue(grid.FocusedRowHandle, Field<GridColumn>(projectTasks, "colParentID"), 0L);
+                Call(projectTasks, "CBParentID_SelectedIndexChanged");
+                Focus(projectTasks, grid, parent);
+                grid.SetRowCellValue(grid.FocusedRowHandle, Field<GridColumn>(projectTasks, "colCompletion"), 50);
+                Focus(projectTasks, grid, child);
+                Ui.Run(() => Call(projectTasks, "UCProjectsWithTasks_Leave"), box => ProjectsTests.Answer(box, box.Text == "TASK DATA EDIT" ? "Yes" : "No"));
+                Assert.Equal((parentID, 50), (clsDB.GetBySubject(child).Single().ParentID, clsDB.GetByTaskID(parentID).Single().Completion));
+
                 // 4 deletes the sub-task once the user agrees.
                 Ui.Run(() => RunCommand(projectTasks, grid, child, 4), Yes);
                 Assert.Empty(clsDB.GetBySubject(child));
