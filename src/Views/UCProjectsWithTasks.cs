@@ -342,13 +342,15 @@ namespace CentralizedManagementC.Views {
 
         /// <summary>
         /// This switches an already loaded screen to another project. It repeats the main steps of
-        /// the Load handler, but it does not reload the steering committee, the team members or the
-        /// task list refresh.
+        /// the Load handler, including the steering committee, the team members and the task list
+        /// refresh.
         /// </summary>
         public void ReloadProjectWithTasks(int ProjectID) {
             // The shared ProjectsView.ProjectID is updated first, because every loader below reads
             // the ID from there.
             ProjectsView.ProjectID = ProjectID;
+
+            GlobalTables.RefreshProjectTasksList(ProjectsView.ProjectID);
 
             // Here the combo value is set before LoadCBoxes, which is the reverse of the Load
             // handler. Unlike Load, this assignment is not wrapped in a try block.
@@ -365,6 +367,9 @@ namespace CentralizedManagementC.Views {
             BtnAllTasks_Click(null, null);
 
             DisableForm();
+
+            LoadProjectSteeringCommittee();
+            LoadProjectTeamMembers();
         }
         /// <summary>
         /// This resets every dropdown, both the form editors and the grid repository items, to
