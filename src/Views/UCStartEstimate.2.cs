@@ -55,6 +55,10 @@ namespace CentralizedManagementC.Views
             this.CBProjectStatus.Properties.Items.AddRange(new object[] {
                 new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Not Started", 0, -1)});
 
+            this.CBProjectCreatedBy.Properties.Items.Clear();
+            this.CBProjectCreatedBy.Properties.Items.AddRange(new object[] {
+                new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Created By Not Identified", 0, -1)});
+
             this.CBProjectLastModifiedBy.Properties.Items.Clear();
             this.CBProjectLastModifiedBy.Properties.Items.AddRange(new object[] {
                 new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Not Started", 0, -1)});
