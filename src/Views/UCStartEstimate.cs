@@ -397,13 +397,17 @@ namespace CentralizedManagementC.Views
         }
 
         /// <summary>
-        /// Runs when the control loads. The ClearForm call resets the defaults set in the
-        /// constructor, including the project number, status and last modifier. The project split
-        /// panel starts collapsed.
+        /// Runs when the control loads. The ClearForm call resets the form, after which the
+        /// project number, status and last modifier set in the constructor are put back. The
+        /// project split panel starts collapsed.
         /// </summary>
         public void UCStartEstimate_Load(object sender, EventArgs e)
         {
+            string ProjectNumber = TxtBxProjectNumber.Text;
             ClearForm();
+            TxtBxProjectNumber.Text = ProjectNumber;
+            CBProjectLastModifiedBy.EditValue = LoggedInUser.ID;
+            CBProjectStatus.EditValue = WaitingForPO;
             splitContainerControlProject.Collapsed = true;
         }
 
