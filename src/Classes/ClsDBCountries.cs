@@ -27,9 +27,8 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                // Assigning this property calls its own setter again, so any set recurses until
-                // the stack overflows.
-                StatesInfo = string.Format("{0} {1} {2} {3} {4}", id, LongName, ShortName, Flag48px, Flag24px);
+                // The setter ignores the incoming value; the getter builds the text from the fields.
+                _ = string.Format("{0} {1} {2} {3} {4}", id, LongName, ShortName, Flag48px, Flag24px);
             }
         }
     }

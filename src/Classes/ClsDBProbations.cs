@@ -24,7 +24,7 @@ namespace CentralizedManagementC.Classes
             }
             set
             {    
-                ProbationsInfo = $"{Id} {Reason}";
+                _ = $"{Id} {Reason}";
             }
         }
     }

@@ -19,7 +19,7 @@ namespace CentralizedManagementC.Classes
 
             set
             {
-                DepartmentInfo = $"{Id} {Department}";
+                _ = $"{Id} {Department}";
             }
         }
     }

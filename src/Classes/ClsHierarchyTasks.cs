@@ -21,7 +21,7 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                HierarchyTaskInfo = MainTask + " " + SubTitle + SubSubTitle;
+                _ = MainTask + " " + SubTitle + SubSubTitle;
             }
         }
     }

@@ -18,9 +18,8 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                // Setting this property recurses into itself until the stack overflows, so it must
-                // never be assigned.
-                PriceTableInfo = string.Format("{0} {1}", ID, ItemImage);
+                // The setter ignores the incoming value; the getter builds the text from the fields.
+                _ = string.Format("{0} {1}", ID, ItemImage);
             }
         }
     }

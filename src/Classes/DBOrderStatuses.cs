@@ -24,9 +24,8 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                // The setter assigns the property to itself and recurses until the stack
-                // overflows, so this property must never be set, including by a mapper.
-                OrderStatusesInfo = string.Format("{0} {1} {2} {3}", ID, StatusDescription, Color, Image);
+                // The setter ignores the incoming value; the getter builds the text from the fields.
+                _ = string.Format("{0} {1} {2} {3}", ID, StatusDescription, Color, Image);
             }
         }
     }

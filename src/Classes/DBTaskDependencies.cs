@@ -23,7 +23,7 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                this.TaskDependenciesInfo = $"{this.ID} {this.ParentID} {this.DependentID} {this.Type}";
+                _ = $"{this.ID} {this.ParentID} {this.DependentID} {this.Type}";
             }
         }
     }

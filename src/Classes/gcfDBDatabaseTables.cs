@@ -44,12 +44,10 @@ namespace CentralizedManagementC.Classes
                         string.Format("{0} {1}", GeneralHeader, GeneralFooter);
             }
 
-            // The setter ignores the incoming value and assigns back to this same property. That
-            // calls the setter again, which recurses until the stack overflows, so any assignment
-            // to CompanyLOGOInfo throws.
+            // The setter ignores the incoming value; the text is always built from the fields.
             set
             {
-                CompanyLOGOInfo = string.Format("{0} {1} {2} {3} ", ID, LOGOName, FilePath, LOGOFile) +
+                _ = string.Format("{0} {1} {2} {3} ", ID, LOGOName, FilePath, LOGOFile) +
                                  string.Format("{0} {1} ", SalesHeader, SalesFooter) +
                                  string.Format("{0} {1} ", ProjectsHeader, ProjectsFooter) +
                                  string.Format("{0} {1} ", TasksHeader, TasksFooter) +
