@@ -390,6 +390,11 @@ namespace CentralizedManagementC.Views
         
         private void BtnSaveProject_Click(object sender, EventArgs e)
         {
+            if (!IsFormValis())
+            {
+                return;
+            }
+
             // Pending task grid edits are written before the project itself, so they are kept even
             // if the project save below fails.
             if (TaskChanged)

@@ -488,6 +488,11 @@ namespace CentralizedManagementC.Views
                 MessageBox.Show("Actual Spent has too many decimal points.", "DECIMAL ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
+            if (!double.TryParse(TxtBxProjectActualSpent.Text, out _))
+            {
+                MessageBox.Show("Actual Spent must be a number.", "NUMBER ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
             return true;
         }
 
