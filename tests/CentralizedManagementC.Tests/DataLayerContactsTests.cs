@@ -214,7 +214,7 @@ namespace CentralizedManagementC.Tests
         [Fact]
         public void ContactInsert_ForAContactThatHasOne_ArrivesAsSqlException()
         {
-            // Issue 5's error: PostgreSQL refuses the second row keyed by the same contact ID.
+            // PostgreSQL refuses the second row keyed by the same contact ID.
             var db = new ClsDBContactSocialMedia();
             int id = NewContact(Db.Unique("Dup"));
             db.InsertNew(new ClsContactSocialMedia { ID = id });

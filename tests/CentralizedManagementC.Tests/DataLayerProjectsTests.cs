@@ -92,7 +92,7 @@ namespace CentralizedManagementC.Tests
             task.EstimatedCost = 1999.99;
             db.InsertNew(task);
 
-            // Issue 5: a string over 4,000 characters, a bool, a double and dates come back as sent.
+            // A string over 4,000 characters, a bool, a double and dates come back as sent.
             var newest = GlobalTables.GetNewestTaskInfo();
             Assert.True(description.Length > 4000);
             Assert.Equal((wo, description, true, 1999.99, Start, Start.AddDays(3)),
