@@ -36,8 +36,6 @@ namespace CentralizedManagementC.Classes {
         
         public bool IsEstimator { get; set; } = false;
 
-        private string contactAccessLevelsInfo;
-
         public string ContactAccessLevelsInfo {
             get {
                 return $"{ID} {FullName} {CreateContacts} {CreateEmployees} {CreateLeadsClients} {CreateProviders}" +
@@ -46,7 +44,7 @@ namespace CentralizedManagementC.Classes {
                     $"{AddProbationDescriptions}{AddRoleDescriptions}{AddStatusDescriptions}{IsEstimator}";
             }
             set {
-                contactAccessLevelsInfo = $"{ID} {FullName} {CreateContacts} {CreateEmployees} {CreateLeadsClients} {CreateProviders}" +
+                _ = $"{ID} {FullName} {CreateContacts} {CreateEmployees} {CreateLeadsClients} {CreateProviders}" +
                     $"{CreateProjects} {AssignProjects} {AssignTasks} {AssignContacts}" +
                     $"{CreatePurchases} {ManageInOrders} {AddDepartments}{AddBusinessCategories}" +
                     $"{AddProbationDescriptions}{AddRoleDescriptions}{AddStatusDescriptions}{IsEstimator}";

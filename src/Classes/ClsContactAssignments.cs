@@ -7,7 +7,6 @@ namespace CentralizedManagementC.Classes
         public int AssignedID { get; set; } = 0;
         public string AssignedFullName { get; set; }
         public bool ViewInResource { get; set; } = false;
-        private string _contactAssignmentsInfo;
         public string ContactAssignmentsInfo
         {
             get
@@ -16,7 +15,7 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                _contactAssignmentsInfo = $"{UniqueID} {ID} {AssignedID} {AssignedFullName} {ViewInResource} ";
+                _ = $"{UniqueID} {ID} {AssignedID} {AssignedFullName} {ViewInResource} ";
             }
         }
     }

@@ -30,7 +30,6 @@ namespace CentralizedManagementC.Classes
         public string AccRoute1 { get; set; }
         public string AccNo2 { get; set; }
         public string AccRoute2 { get; set; }
-        private string _contactBankingInfo;
         /// <summary>
         /// The getter joins all fields, including card numbers and security codes, with single
         /// spaces. For example, a null field leaves two spaces side by side.
@@ -45,8 +44,8 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                // This stores the joined text in a private field.
-                _contactBankingInfo =
+                // The setter ignores the incoming value; the getter builds the text from the fields.
+                _ =
                     $"{ID} {FullName} {CC1NickName}  {CC1Number} {CC1SecCode} {CC1Address1} {CC1Address2} {CC1City}" +
                     $" {CC1State} {CC1ZipCode} {CC1Country} {CC2NickName} {CC2Number} {CC2SecCode} {CC2Address1} {CC2Address2}" +
                     $" {CC2City} {CC2State} {CC2ZipCode} {CC2Country} {AccNo1} {AccRoute1} {AccNo2} {AccRoute2}";

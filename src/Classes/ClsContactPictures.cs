@@ -9,12 +9,11 @@ namespace CentralizedManagementC.Classes
         public int UniqueID { get; set; }
         public int ID { get; set; }
         public byte[] Data { get; set; }
-        private string _contactPicturesInfo;
         public string ContactPicturesInfo
         {
             // Interpolating a byte array prints its type name, not its contents.
             get { return $"{UniqueID}{ID} {Data}"; }
-            set { _contactPicturesInfo = $"{UniqueID} {ID} {Data}"; }
+            set { _ = $"{UniqueID} {ID} {Data}"; }
         }
     }
 }

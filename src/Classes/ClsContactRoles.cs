@@ -8,7 +8,6 @@ namespace CentralizedManagementC.Classes
         public int RoleID { get; set; }
         public string RoleDescription { get; set; }
         public string RoleCode { get; set; }
-        private string _contactRolesInfo;
 
         /// <summary>
         /// Display text for lists. For example, RoleID 3, "Client", "CL" gives "3 Client CL " with
@@ -23,7 +22,7 @@ namespace CentralizedManagementC.Classes
 
             set
             {
-                _contactRolesInfo = $" {RoleID} {RoleDescription} {RoleCode}  ";
+                _ = $" {RoleID} {RoleDescription} {RoleCode}  ";
             }
         }
 

@@ -15,12 +15,11 @@ namespace CentralizedManagementC.Classes
         public string Twiter { get; set; }
         public string Instagram { get; set; }
         public string TikTok { get; set; }
-        private string _contactsSocialMediaInfo;
         public string ContactsSocialMediaInfo
         {
             // Joins all handles with spaces, so null handles show up as doubled spaces.
             get { return $"{ID} {FullName} {Skype} {WrkSkype} {LinkedIn} {WrkLinkedIn} {FaceBook} {Twiter} {Instagram} {TikTok}"; }
-            set { _contactsSocialMediaInfo = $"{ID} {FullName} {Skype} {WrkSkype} {LinkedIn} {WrkLinkedIn} {FaceBook} {Twiter} {Instagram} {TikTok}"; }
+            set { _ = $"{ID} {FullName} {Skype} {WrkSkype} {LinkedIn} {WrkLinkedIn} {FaceBook} {Twiter} {Instagram} {TikTok}"; }
         }
     }
 }

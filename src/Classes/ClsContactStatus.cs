@@ -8,13 +8,11 @@ namespace CentralizedManagementC.Classes
         public int Id { get; set;}
         public string Status { get; set;}
         
-        private string contactStatusInfo;
-
         public string ContactStatusInfo
         {
             // Leaves a trailing space after the status text.
             get { return $"{Id} {Status} "; }
-            set { contactStatusInfo = $" {Id} {Status} "; }
+            set { _ = $" {Id} {Status} "; }
         }
     }
 }

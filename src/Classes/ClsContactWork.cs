@@ -40,7 +40,7 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                string contactWorkInfo =
+                _ =
                     $"{ID} {ContactID2} {Department} {Title}" +
                     $" {RoleID} {Status}" +
                     $" {HireDate} {EndDate} {ProbationReason_Id}  {DirectPhone} {MobilePhone}" +

@@ -49,7 +49,6 @@ namespace CentralizedManagementC.Classes
         /// Joins every field with no separator. For example, Id 1 and IDSort 23 give "123", the
         /// same as Id 12 and IDSort 3. The text cannot be split back into fields.
         /// </summary>
-        private string myNotesInfo;
         public string MyNotesInfo
         {
             get
@@ -62,7 +61,7 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                myNotesInfo = $"{Id}{IDSort }{ContactId }{PersonID }{ProjectID }{TaskID }{RiskID }"
+                _ = $"{Id}{IDSort }{ContactId }{PersonID }{ProjectID }{TaskID }{RiskID }"
                     + $"{EstimateID}{QuoteID}{MeetingID}{EmailID}{BusinessID}{EvaluationID }"
                     + $"{DocID }{DocAccessID }{POID }{COID }{IncoiveID }{CostBreakdownID }"
                     + $"{PriceTableID }{NoteDate }{Title }{MyNote }{HideNote }";

@@ -28,7 +28,7 @@ namespace CentralizedManagementC.Classes
             {
                 // The setter stores nothing; the getter always builds the text from the current
                 // field values.
-                string info = string.Format("{0} {1} {2} {3} {4}", id, LongName, ShortName, Flag48px, Flag24px);
+                _ = string.Format("{0} {1} {2} {3} {4}", id, LongName, ShortName, Flag48px, Flag24px);
             }
         }
     }

@@ -14,7 +14,6 @@ namespace CentralizedManagementC.Classes
         public string StatusDescription { get; set; }
         public int Color { get; set; }
         public byte[] Image { get; set; }
-        private string taskStatusInfo;
         public string TaskStatusInfo
         {
             get
@@ -26,7 +25,7 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                this.taskStatusInfo = $"{this.TaskStatusID} {this.StatusDescription} {this.Color} {this.Image}";
+                _ = $"{this.TaskStatusID} {this.StatusDescription} {this.Color} {this.Image}";
             }
         }
     }

@@ -7,7 +7,6 @@ namespace CentralizedManagementC.Classes
     {
         public int Id { get; set; }
         public string DocumentType { get; set; }
-        private string _documentTypesInfo;
         /// <summary>
         /// Display string joining the id and the type name, for example 2 and "Invoice" give "2
         /// Invoice".
@@ -20,7 +19,7 @@ namespace CentralizedManagementC.Classes
             }
             set
             {
-                _documentTypesInfo = $"{Id} {DocumentType}";
+                _ = $"{Id} {DocumentType}";
             }
         }
     }

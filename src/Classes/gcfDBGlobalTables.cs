@@ -60,7 +60,7 @@ namespace CentralizedManagementC.Classes
             // The setter ignores the incoming value; the text is always built from the fields.
             set
             {
-                string info = string.Format("{0} {1} {2} {3} {4} {5} {6} ",ID, BusinessName, MainOfficePhone,  FAX, Website, BusinessCategory, BusinessNote) +
+                _ = string.Format("{0} {1} {2} {3} {4} {5} {6} ",ID, BusinessName, MainOfficePhone,  FAX, Website, BusinessCategory, BusinessNote) +
                                 string.Format("{0} {1} {2} {3} {4} {5} ", AddressLine, AddressLine2, AddressCity, AddressState, AddressZipCode, AddressCountry) +
                                 string.Format("{0} {1}", AddressLatitude, AddressLongitude);
             }
@@ -253,7 +253,7 @@ namespace CentralizedManagementC.Classes
             // The setter ignores the incoming value; the text is always built from the fields.
             set
             {
-                string info = string.Format(" {0}  {1} ", Id, BusinessCategory);
+                _ = string.Format(" {0}  {1} ", Id, BusinessCategory);
             }
         }
     }
