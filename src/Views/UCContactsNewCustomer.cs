@@ -132,14 +132,14 @@ namespace CentralizedManagementC.Views
                 Load_Contact();
                 // Set to true when a contact with the same full name already exists, and then
                 // every insert below is skipped.
-                bool NewCustomer = false;
+                bool CustomerExists = false;
                 for (int i = 0; i < GlobalTables.PersonalList.Count; i++)
                 {
                     // Duplicates are matched by exact, case-sensitive comparison of the assembled
                     // full name only.
                     if (GlobalTables.PersonalList[i].FullName == GlobalTables.PersonalInfo.FullName)
                     {
-                        NewCustomer = true;
+                        CustomerExists = true;
                         // Pushing i to Count ends the loop at the first match, so the message
                         // appears once.
                         i = GlobalTables.PersonalList.Count;
@@ -147,7 +147,7 @@ namespace CentralizedManagementC.Views
                     }
                 }
 
-                if (!NewCustomer)
+                if (!CustomerExists)
                 {
                     // The insert must come first, because the new ID is only known after reading
                     // the row back by full name.
@@ -181,7 +181,7 @@ namespace CentralizedManagementC.Views
 
                 // Deleting before inserting leaves one assignment row for this ID. This runs
                 // only when the insert branch ran.
-                if (!NewCustomer)
+                if (!CustomerExists)
                 {
                     GlobalTables.dbAssignments.DeleteWhereID(GlobalTables.PersonalInfo.ID);
                     GlobalTables.dbAssignments.InsertNew(GlobalTables.PersonalInfo.ID, GlobalTables.PersonalInfo.ID, GlobalTables.PersonalInfo.FullName);
