@@ -177,12 +177,8 @@ namespace CentralizedManagementC.Views
                     GlobalTables.dbSocialMedia.InsertNew(GlobalTables.SocialMediaInfo);
 
                     GlobalTables.dbPictures.InsertNewProfilePicture(GlobalTables.PersonalInfo.ID, imageBytes);
-                }
 
-                // Deleting before inserting leaves one assignment row for this ID. This runs
-                // only when the insert branch ran.
-                if (!CustomerExists)
-                {
+                    // Deleting before inserting leaves one assignment row for this ID.
                     GlobalTables.dbAssignments.DeleteWhereID(GlobalTables.PersonalInfo.ID);
                     GlobalTables.dbAssignments.InsertNew(GlobalTables.PersonalInfo.ID, GlobalTables.PersonalInfo.ID, GlobalTables.PersonalInfo.FullName);
                 }

@@ -448,13 +448,12 @@ namespace CentralizedManagementC.Views
                 MessageBox.Show("Actual Spent has too many decimal points.", "DECIMAL ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
-            double parsedAmount;
-            if (!double.TryParse(TxtBxBudget.Text, out parsedAmount))
+            if (!double.TryParse(TxtBxBudget.Text, out _))
             {
                 MessageBox.Show("Budget must be a number.", "NUMBER ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
-            if (!double.TryParse(TxtBxActualSpent.Text, out parsedAmount))
+            if (!double.TryParse(TxtBxActualSpent.Text, out _))
             {
                 MessageBox.Show("Actual Spent must be a number.", "NUMBER ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
