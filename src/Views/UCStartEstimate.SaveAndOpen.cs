@@ -122,14 +122,15 @@ namespace CentralizedManagementC.Views
         }
         /// <summary>
         /// Save order matters: the project and estimate are written first, so a new estimate's
-        /// cost lines and tasks are stored with their project and estimate IDs.
+        /// cost lines and tasks are stored with their project and estimate IDs. A project the
+        /// database refuses stops the save, and the form stays open for editing.
         /// </summary>
         private void BtnSaveProject_Click(object sender, EventArgs e)
         {
             if (IsFormValid())
             {
                 DisableForm();
-                SaveProject();
+                if (!SaveProject()) { EnableForm(); return; }
                 SaveEstimate();
                 SaveTasksAndCostBreakdowns();
                 SaveDocuments();
@@ -143,8 +144,9 @@ namespace CentralizedManagementC.Views
         /// <summary>
         /// Inserts the project when its ID is 0, otherwise updates it. After an insert,
         /// GetNewestProjectInfo refreshes ProjectInfo so that later steps see the new ID.
+        /// Returns false, after showing the error, when the database refuses the project.
         /// </summary>
-        private void SaveProject()
+        private bool SaveProject()
         {
             GetProjectInfoFromForm();
             // The logged-in user always overrides whatever the last-modified combo box holds.
@@ -166,7 +168,9 @@ namespace CentralizedManagementC.Views
             catch (Exception e)
             {
                 MessageBox.Show(e.Message);
+                return false;
             }
+            return true;
         }
         /// <summary>
         /// The estimate is always tied to the project ID from ProjectInfo, which SaveProject has
@@ -288,8 +292,8 @@ namespace CentralizedManagementC.Views
                 tempPDF = GlobalTables.GetDocumentFileFromDataRow(DocumentsDataTable.Rows[i]);
 
                 ClsDocumentFile tempDocumentFile = new ClsDocumentFile();
-                tempDocumentFile.ID = GlobalTables.DocumentInfo.ID;
-                tempDocumentFile.DocumentID = GlobalTables.DocumentInfo.ID;
+                tempDocumentFile.ID = tempDocument.ID;
+                tempDocumentFile.DocumentID = tempDocument.ID;
                 tempDocumentFile.Document = tempPDF;
 
                 // A new document record is inserted first, and its file is inserted after the
@@ -433,11 +437,13 @@ namespace CentralizedManagementC.Views
         private void CBCostType_SelectedIndexChanged(object sender, EventArgs e)
         {
             GlobalTables.EstimateCostBreakdownInfo = GlobalTables.GetEstimateCostBreakdownInfoFromDataTableRow(gridViewCostBreakdown.GetFocusedDataRow());
-            GlobalTables.CostTypeInfo = GlobalTables.GetCostTypeInfoByID(GlobalTables.CostBreakdownInfo.CostTypeID);
+            // The grid writes the picked type to the line only after this event, so it is read from the editor.
+            GlobalTables.EstimateCostBreakdownInfo.CostTypeID = Convert.ToInt32(((ImageComboBoxEdit)sender).EditValue);
+            GlobalTables.CostTypeInfo = GlobalTables.GetCostTypeInfoByID(GlobalTables.EstimateCostBreakdownInfo.CostTypeID);
             CBCostItemName.Items.Clear();
             for (int i = 0; i < GlobalTables.PriceTableList.Count; i++)
             {
-                if (GlobalTables.PriceTableList[i].CostTypeID == GlobalTables.CostBreakdownInfo.CostTypeID)
+                if (GlobalTables.PriceTableList[i].CostTypeID == GlobalTables.EstimateCostBreakdownInfo.CostTypeID)
                 {
                     CBCostItemName.Items.AddRange(new ImageComboBoxItem[] { new ImageComboBoxItem(GlobalTables.PriceTableList[i].ItemName, GlobalTables.PriceTableList[i].ID, -1) });
                 }

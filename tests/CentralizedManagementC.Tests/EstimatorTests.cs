@@ -330,10 +330,14 @@ namespace CentralizedManagementC.Tests
         }
 
         [Fact]
-        public void EditingACostLine_MovesTheTotalByTheDifference_AndASubTaskGetsItsOwnTask()
+        public void EditingACostLine_MovesTheTotalByTheDifference_ASubTaskGetsItsOwnTask_AndAnotherCostTypeOffersItsOwnItems()
         {
             var s = new Setup();
             string title = Db.Unique("Estimate");
+            string material = Db.Unique("Material");
+            GlobalTables.dbCostType.InsertNew(new ClsCostType { CostType = material, CostDescription = "" });
+            int other = GlobalTables.dbCostType.GetAll().Single(c => c.CostType == material).ID;
+            GlobalTables.dbPriceTable.InsertNew(new ClsPriceTable { CostTypeID = other, ItemName = material, ItemNumber = "N-2", ItemDescription = "", Units = "m" });
             using (var form = new FormMain())
             {
                 UCStartEstimate estimate = OpenEstimator(form);
@@ -358,6 +362,14 @@ namespace CentralizedManagementC.Tests
                 long install = tasks.Single(t => t.Subject == "Install deck").ID;
                 Assert.Equal(install, tasks.Single(t => t.Subject == "Install part").ParentID);
                 Assert.Equal(new[] { 100.0, 115.5, 200.0 }, Lines(project).Select(l => l.Total).OrderBy(t => t));
+
+                // Another cost type picked in a line's cell: the item list offers that type's items alone.
+                TasksTests.Click(estimate, "BtnEditEstimate");
+                FocusRow(grid, "TaskSubject", "Install deck");
+                TasksTests.Call(estimate, "CBCostType_SelectedIndexChanged", new ImageComboBoxEdit { EditValue = other }, EventArgs.Empty);
+                var offered = (List<object>)typeof(DevExpress.XtraEditors.Controls.ComboBoxItemCollection).GetField("List", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .GetValue(Get<DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox>(estimate, "CBCostItemName").Items);
+                Assert.Equal(new[] { material }, offered.Select(i => i.ToString()));
             }
         }
 
